@@ -1,0 +1,5 @@
+using Android.Runtime;
+using Android.Content.Res;
+
+using Android.Opengl;
+using Java.IO;

@@ -1,0 +1,51 @@
+using System;
+using System.Runtime.CompilerServices;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Renlera.Amap.Mapcore.Animation {
+	[global::Android.Runtime.Register ("com/renlera/amap/mapcore/animation/GLScaleAnimation", DoNotGenerateAcw=true)]
+	public class GLScaleAnimation : global::Com.Renlera.Amap.Mapcore.Animation.GLAnimation {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/renlera/amap/mapcore/animation/GLScaleAnimation", typeof (GLScaleAnimation));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected GLScaleAnimation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[global::Android.Runtime.Register (".ctor", "(FFFF)V", "")]
+		public unsafe GLScaleAnimation (float p0, float p1, float p2, float p3)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			__args [2] = new JniArgumentValue (p2);
+			__args [3] = new JniArgumentValue (p3);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(FFFF)V", GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(FFFF)V", this, __args);
+		}
+
+	}
+}
