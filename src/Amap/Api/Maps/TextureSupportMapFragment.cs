@@ -23,7 +23,7 @@ namespace Com.Amap.Api.Maps
 		/// object.
 		/// </summary>
 		[Register(".ctor", "()V", "")]
-		public TextureSupportMapFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TextureSupportMapFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

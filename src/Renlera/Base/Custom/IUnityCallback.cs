@@ -6,7 +6,11 @@ namespace Com.Renlera.Base.Custom {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.renlera.base.custom']/interface[@name='IUnityCallback']"
     [Register ("com/renlera/base/custom/IUnityCallback", "", "Com.Renlera.Base.Custom.IUnityCallbackInvoker")]
     public partial interface IUnityCallback : IJavaObject {
+        [Register ("UnityRenderEvent", "(I)V", "GetUnityRenderEvent_IHandler:Com.Renlera.Base.Custom.IUnityCallbackInvoker, AMap3DMap")]
+        void UnityRenderEvent (int p0);
 
+        [Register ("UnitySetGraphicsDevice", "(I)V", "GetUnitySetGraphicsDevice_IHandler:Com.Renlera.Base.Custom.IUnityCallbackInvoker, AMap3DMap")]
+        void UnitySetGraphicsDevice (int p0);
     }
 
     [global::Android.Runtime.Register ("com/renlera/base/custom/IUnityCallback", DoNotGenerateAcw=true)]

@@ -1,7 +1,7 @@
 /*
  * Forwards map engine calls between managed code and a Java object implementing the map interface,
  * in both directions over JNI. A managed call, such as adding a polygon or animating the camera,
- * looks up the Java method ID once and caches it in a static field. It then packs the arguments
+ * looks up the Java method ID once and caches it in a field of the invoker. It then packs the arguments
  * into a stack buffer of JValues, invokes the method on the wrapped Java handle and wraps any
  * returned object. Calls from Java arrive through the static n_ methods, reached via delegates
  * that the Get…Handler methods create once and cache; these resolve the managed peers and call the
@@ -21,8 +21,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 	/// @version 4.3.1
 	///  </para></summary>
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.renlera.amap.mapcore.interfaces']/interface[@name='IAMap']"
-	[Register ("com/renlera/amap/mapcore/interfaces/IAMap", DoNotGenerateAcw=true)]
-	internal partial class IAMapInvoker : global::Java.Lang.Object, global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap {
+	internal partial class IAMapInvoker {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.amap.mapcore.interfaces']/interface[@name='IAMap']/method[@name='addOnMarkerClickListener' and count(parameter)=1 and parameter[1][@type='com.amap.api.maps.AMap.OnMarkerClickListener']]"
 		[Register ("addOnMarkerClickListener", "(Lcom/amap/api/maps/AMap$OnMarkerClickListener;)V", "GetAddOnMarkerClickListener_Lcom_amap_api_maps_AMap_OnMarkerClickListener_Handler")]
@@ -48,12 +47,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (Handle, id_addOnMarkerClickListener_Lcom_amap_api_maps_AMap_OnMarkerClickListener_, __args);
 		}
 
-		/// <summary>
-		/// Holds the delegate for the Java-to-managed path of addOnMarkerDragListener. It is null
-		/// until the handler is first requested, then keeps the same delegate alive in a static
-		/// field so it cannot be collected while Java may still call through it.
-		/// </summary>
-		static Delegate cb_addOnMarkerDragListener_Lcom_amap_api_maps_AMap_OnMarkerDragListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Found by the name given as the third Register argument on AddOnMarkerDragListener. The
@@ -107,11 +100,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (Handle, id_addOnMarkerDragListener_Lcom_amap_api_maps_AMap_OnMarkerDragListener_, __args);
 		}
 
-		/// <summary>
-		/// Cached delegate for the Java-to-managed addOnMyLocationChangeListener path, filled on
-		/// first request.
-		/// </summary>
-		static Delegate cb_addOnMyLocationChangeListener_Lcom_amap_api_maps_AMap_OnMyLocationChangeListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the cached wrapper around n_AddOnMyLocationChangeListener…, creating it only
@@ -157,10 +145,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (Handle, id_addOnMyLocationChangeListener_Lcom_amap_api_maps_AMap_OnMyLocationChangeListener_, __args);
 		}
 
-		/// <summary>
-		/// Delegate cache for the Java-to-managed addOnPOIClickListener path.
-		/// </summary>
-		static Delegate cb_addOnPOIClickListener_Lcom_amap_api_maps_AMap_OnPOIClickListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handler named in the Register attribute of AddOnPOIClickListener, so renaming either one
@@ -201,10 +185,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (Handle, id_addOnPOIClickListener_Lcom_amap_api_maps_AMap_OnPOIClickListener_, __args);
 		}
 
-		/// <summary>
-		/// Delegate cache for the Java-to-managed addOnPolylineClickListener path.
-		/// </summary>
-		static Delegate cb_addOnPolylineClickListener_Lcom_amap_api_maps_AMap_OnPolylineClickListener_;
 #pragma warning disable 0169
 		static Delegate GetAddOnPolylineClickListener_Lcom_amap_api_maps_AMap_OnPolylineClickListener_Handler ()
 		{
@@ -242,11 +222,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (Handle, id_addOnPolylineClickListener_Lcom_amap_api_maps_AMap_OnPolylineClickListener_, __args);
 		}
 
-		/// <summary>
-		/// Delegate cache for the Java-to-managed addParticleOverlay path, the first one here that
-		/// returns an object.
-		/// </summary>
-		static Delegate cb_addParticleOverlay_Lcom_amap_api_maps_model_particle_ParticleOverlayOptions_;
 #pragma warning disable 0169
 		static Delegate GetAddParticleOverlay_Lcom_amap_api_maps_model_particle_ParticleOverlayOptions_Handler ()
 		{
@@ -289,10 +264,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.Particle.ParticleOverlay> (JNIEnv.CallObjectMethod  (Handle, id_addParticleOverlay_Lcom_amap_api_maps_model_particle_ParticleOverlayOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		/// <summary>
-		/// Delegate cache for the Java-to-managed addPolygon path.
-		/// </summary>
-		static Delegate cb_addPolygon_Lcom_amap_api_maps_model_PolygonOptions_;
 #pragma warning disable 0169
 		static Delegate GetAddPolygon_Lcom_amap_api_maps_model_PolygonOptions_Handler ()
 		{
@@ -329,10 +300,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.Polygon> (JNIEnv.CallObjectMethod  (Handle, id_addPolygon_Lcom_amap_api_maps_model_PolygonOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		/// <summary>
-		/// Delegate cache for the Java-to-managed addPolyline path.
-		/// </summary>
-		static Delegate cb_addPolyline_Lcom_amap_api_maps_model_PolylineOptions_;
 #pragma warning disable 0169
 		static Delegate GetAddPolyline_Lcom_amap_api_maps_model_PolylineOptions_Handler ()
 		{
@@ -366,10 +333,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.Polyline> (JNIEnv.CallObjectMethod  (Handle, id_addPolyline_Lcom_amap_api_maps_model_PolylineOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		/// <summary>
-		/// Delegate cache for the Java-to-managed addText path.
-		/// </summary>
-		static Delegate cb_addText_Lcom_amap_api_maps_model_TextOptions_;
 #pragma warning disable 0169
 		static Delegate GetAddText_Lcom_amap_api_maps_model_TextOptions_Handler ()
 		{
@@ -403,10 +366,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.Text> (JNIEnv.CallObjectMethod  (Handle, id_addText_Lcom_amap_api_maps_model_TextOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		/// <summary>
-		/// Delegate cache for the Java-to-managed addTileOverlay path.
-		/// </summary>
-		static Delegate cb_addTileOverlay_Lcom_amap_api_maps_model_TileOverlayOptions_;
 #pragma warning disable 0169
 		static Delegate GetAddTileOverlay_Lcom_amap_api_maps_model_TileOverlayOptions_Handler ()
 		{
@@ -442,10 +401,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.TileOverlay> (JNIEnv.CallObjectMethod  (Handle, id_addTileOverlay_Lcom_amap_api_maps_model_TileOverlayOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		/// <summary>
-		/// Delegate cache for the Java-to-managed animateCamera path, back to a void result.
-		/// </summary>
-		static Delegate cb_animateCamera_Lcom_amap_api_maps_CameraUpdate_;
 #pragma warning disable 0169
 		static Delegate GetAnimateCamera_Lcom_amap_api_maps_CameraUpdate_Handler ()
 		{
@@ -481,10 +436,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (Handle, id_animateCamera_Lcom_amap_api_maps_CameraUpdate_, __args);
 		}
 
-		/// <summary>
-		/// Delegate cache for the Java-to-managed animateCameraWithCallback path.
-		/// </summary>
-		static Delegate cb_animateCameraWithCallback_Lcom_amap_api_maps_CameraUpdate_Lcom_amap_api_maps_AMap_CancelableCallback_;
 #pragma warning disable 0169
 		static Delegate GetAnimateCameraWithCallback_Lcom_amap_api_maps_CameraUpdate_Lcom_amap_api_maps_AMap_CancelableCallback_Handler ()
 		{
@@ -525,10 +476,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (Handle, id_animateCameraWithCallback_Lcom_amap_api_maps_CameraUpdate_Lcom_amap_api_maps_AMap_CancelableCallback_, __args);
 		}
 
-		/// <summary>
-		/// Delegate cache for the Java-to-managed path that also takes a duration.
-		/// </summary>
-		static Delegate cb_animateCameraWithDurationAndCallback_Lcom_amap_api_maps_CameraUpdate_JLcom_amap_api_maps_AMap_CancelableCallback_;
 #pragma warning disable 0169
 		static Delegate GetAnimateCameraWithDurationAndCallback_Lcom_amap_api_maps_CameraUpdate_JLcom_amap_api_maps_AMap_CancelableCallback_Handler ()
 		{

@@ -1,8 +1,8 @@
 /*
  * Wraps a Java object that implements the map interface so managed code can call it, and provides
  * static n_ entry points so Java can call into a managed implementation of the same interface.
- * Each managed method looks up its JNI method ID once and keeps it in a static field shared by all
- * instances. It then packs its arguments into a stack array, invokes the Java method on this
+ * Each managed method looks up its JNI method ID once and keeps it in a field of the invoker
+ * instance. It then packs its arguments into a stack array, invokes the Java method on this
  * object's handle and wraps any returned reference. Each n_ method runs the other way: it wraps
  * the raw handles without owning them, calls the interface method and returns a fresh local
  * reference.
@@ -11,14 +11,8 @@ using System;
 using Android.Runtime;
 
 namespace Com.Renlera.Amap.Mapcore.Interfaces {
-	[global::Android.Runtime.Register ("com/renlera/amap/mapcore/interfaces/IAMap", DoNotGenerateAcw=true)]
-	internal partial class IAMapInvoker : global::Java.Lang.Object, global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap {
+	internal partial class IAMapInvoker {
 
-		/// <summary>
-		/// Cached JNI method ID for addHeatMapLayer, shared across instances. IntPtr.Zero means the
-		/// lookup has not happened yet, which AddHeatMapLayer checks before every call.
-		/// </summary>
-		static IntPtr id_addHeatMapLayer_Lcom_amap_api_maps_model_HeatMapLayerOptions_;
 		/// <summary>
 		/// Has the raw JNI calling shape: the environment pointer, the handle of the Java object
 		/// the call was made on, and the options handle. The IntPtr it returns is what Java
@@ -62,12 +56,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			return __rm!;
 		}
 
-		/// <summary>
-		/// Method ID and marshaling delegate for addMarker. Both start empty and are filled on
-		/// first use.
-		/// </summary>
-		static IntPtr id_addMarker_Lcom_amap_api_maps_model_MarkerOptions_;
-		static Delegate? cb_addMarker_Lcom_amap_api_maps_model_MarkerOptions_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the delegate for n_AddMarker only while the cached field is null, then returns
@@ -116,11 +104,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			return __rm!;
 		}
 
-		/// <summary>
-		/// Cached state for addMarkers, whose Java form takes a list and a boolean.
-		/// </summary>
-		static IntPtr id_addMarkers_Ljava_util_ArrayList_Z;
-		static Delegate? cb_addMarkers_Ljava_util_ArrayList_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the cached delegate, creating it on the first request only.
@@ -175,11 +158,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			return __rm!;
 		}
 
-		/// <summary>
-		/// Cached state for addMultiPointOverlay, following the same lazy pattern as addMarker.
-		/// </summary>
-		static IntPtr id_addMultiPointOverlay_Lcom_amap_api_maps_model_MultiPointOverlayOptions_;
-		static Delegate? cb_addMultiPointOverlay_Lcom_amap_api_maps_model_MultiPointOverlayOptions_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Creates the delegate at most once per null field and returns the cached one afterwards.
@@ -219,11 +197,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			return __rm!;
 		}
 
-		/// <summary>
-		/// Cached state for addNaviRouteOverlay, which takes no arguments.
-		/// </summary>
-		static IntPtr id_addNaviRouteOverlay;
-		static Delegate? cb_addNaviRouteOverlay;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same create-once pattern, using the delegate type for a method with no extra argument.
@@ -260,11 +233,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			return __rm!;
 		}
 
-		/// <summary>
-		/// Cached state for addNavigateArrow.
-		/// </summary>
-		static IntPtr id_addNavigateArrow_Lcom_amap_api_maps_model_NavigateArrowOptions_;
-		static Delegate? cb_addNavigateArrow_Lcom_amap_api_maps_model_NavigateArrowOptions_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the delegate for n_AddNavigateArrow, creating it when the field is still null.
@@ -303,12 +271,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			return __rm!;
 		}
 
-		/// <summary>
-		/// Cached state for addOnCameraChangeListener, the first of several listener registrations
-		/// that return nothing.
-		/// </summary>
-		static IntPtr id_addOnCameraChangeListener_Lcom_amap_api_maps_AMap_OnCameraChangeListener_;
-		static Delegate? cb_addOnCameraChangeListener_Lcom_amap_api_maps_AMap_OnCameraChangeListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same create-once pattern, but the cast uses a delegate type whose target returns void.
@@ -351,11 +313,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addOnCameraChangeListener_Lcom_amap_api_maps_AMap_OnCameraChangeListener_, __args);
 		}
 
-		/// <summary>
-		/// Cached state for addOnIndoorBuildingActiveListener.
-		/// </summary>
-		static IntPtr id_addOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_;
-		static Delegate? cb_addOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the delegate for n_AddOnIndoorBuildingActiveListener, built only while the field
@@ -393,11 +350,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_, __args);
 		}
 
-		/// <summary>
-		/// Cached state for addOnInfoWindowClickListener.
-		/// </summary>
-		static IntPtr id_addOnInfoWindowClickListener_Lcom_amap_api_maps_AMap_OnInfoWindowClickListener_;
-		static Delegate? cb_addOnInfoWindowClickListener_Lcom_amap_api_maps_AMap_OnInfoWindowClickListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Lazily built delegate for the Java-to-managed direction of this registration.
@@ -434,11 +386,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addOnInfoWindowClickListener_Lcom_amap_api_maps_AMap_OnInfoWindowClickListener_, __args);
 		}
 
-		/// <summary>
-		/// Cached state for addOnMapClickListener.
-		/// </summary>
-		static IntPtr id_addOnMapClickListener_Lcom_amap_api_maps_AMap_OnMapClickListener_;
-		static Delegate? cb_addOnMapClickListener_Lcom_amap_api_maps_AMap_OnMapClickListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Creates the delegate once and hands back the cached instance afterwards.
@@ -474,11 +421,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addOnMapClickListener_Lcom_amap_api_maps_AMap_OnMapClickListener_, __args);
 		}
 
-		/// <summary>
-		/// Cached state for addOnMapLoadedListener.
-		/// </summary>
-		static IntPtr id_addOnMapLoadedListener_Lcom_amap_api_maps_AMap_OnMapLoadedListener_;
-		static Delegate? cb_addOnMapLoadedListener_Lcom_amap_api_maps_AMap_OnMapLoadedListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Lazily created delegate for n_AddOnMapLoadedListener.
@@ -516,11 +458,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addOnMapLoadedListener_Lcom_amap_api_maps_AMap_OnMapLoadedListener_, __args);
 		}
 
-		/// <summary>
-		/// Cached state for addOnMapLongClickListener.
-		/// </summary>
-		static IntPtr id_addOnMapLongClickListener_Lcom_amap_api_maps_AMap_OnMapLongClickListener_;
-		static Delegate? cb_addOnMapLongClickListener_Lcom_amap_api_maps_AMap_OnMapLongClickListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the delegate for the long-click registration, building it only when the field is
@@ -557,11 +494,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addOnMapLongClickListener_Lcom_amap_api_maps_AMap_OnMapLongClickListener_, __args);
 		}
 
-		/// <summary>
-		/// Cached state for addOnMapTouchListener.
-		/// </summary>
-		static IntPtr id_addOnMapTouchListener_Lcom_amap_api_maps_AMap_OnMapTouchListener_;
-		static Delegate? cb_addOnMapTouchListener_Lcom_amap_api_maps_AMap_OnMapTouchListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Create-once delegate for the touch-listener registration.
@@ -596,11 +528,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addOnMapTouchListener_Lcom_amap_api_maps_AMap_OnMapTouchListener_, __args);
 		}
 
-		/// <summary>
-		/// Cached state for addOnMarkerClickListener.
-		/// </summary>
-		static IntPtr id_addOnMarkerClickListener_Lcom_amap_api_maps_AMap_OnMarkerClickListener_;
-		static Delegate? cb_addOnMarkerClickListener_Lcom_amap_api_maps_AMap_OnMarkerClickListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the delegate for n_AddOnMarkerClickListener, created only while the cached field

@@ -6,10 +6,9 @@ using Java.Interop;
 
 namespace Com.Renlera.Amap.Mapcore.Interfaces
 {
-	internal partial class IAMapInvoker : Java.Lang.Object, global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap
+	internal partial class IAMapInvoker
 	{
 
-		static Delegate cb_getRenderMode;
 #pragma warning disable 0169
 		static Delegate GetGetRenderModeHandler ()
 		{
@@ -25,7 +24,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRenderMode_I;
 #pragma warning disable 0169
 		static Delegate GetSetRenderMode_IHandler ()
 		{
@@ -57,7 +55,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			}
 		}
 
-		static Delegate cb_getSX;
 #pragma warning disable 0169
 		static Delegate GetGetSXHandler ()
 		{
@@ -82,7 +79,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			}
 		}
 
-		static Delegate cb_getSY;
 #pragma warning disable 0169
 		static Delegate GetGetSYHandler ()
 		{
@@ -107,7 +103,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			}
 		}
 
-		static Delegate cb_getSatelliteImageApprovalNumber;
 #pragma warning disable 0169
 		static Delegate GetGetSatelliteImageApprovalNumberHandler ()
 		{
@@ -132,7 +127,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			}
 		}
 
-		static Delegate cb_getScalePerPixel;
 #pragma warning disable 0169
 		static Delegate GetGetScalePerPixelHandler ()
 		{
@@ -157,7 +151,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			}
 		}
 
-		static Delegate cb_getSkyHeight;
 #pragma warning disable 0169
 		static Delegate GetGetSkyHeightHandler ()
 		{
@@ -182,7 +175,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			}
 		}
 
-		static Delegate cb_isTouchPoiEnable;
 #pragma warning disable 0169
 		static Delegate GetIsTouchPoiEnableHandler ()
 		{
@@ -198,7 +190,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setTouchPoiEnable_Z;
 #pragma warning disable 0169
 		static Delegate GetSetTouchPoiEnable_ZHandler ()
 		{
@@ -230,7 +221,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			}
 		}
 
-		static Delegate cb_isTrafficEnabled;
 #pragma warning disable 0169
 		static Delegate GetIsTrafficEnabledHandler ()
 		{
@@ -246,7 +236,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setTrafficEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetTrafficEnabled_ZHandler ()
 		{
@@ -278,7 +267,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			}
 		}
 
-		static Delegate cb_getView;
 #pragma warning disable 0169
 		static Delegate GetGetViewHandler ()
 		{
@@ -303,7 +291,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			}
 		}
 
-		static Delegate cb_getWorldVectorMapLanguage;
 #pragma warning disable 0169
 		static Delegate GetGetWorldVectorMapLanguageHandler ()
 		{
@@ -328,7 +315,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			}
 		}
 
-		static Delegate cb_getWorldVectorMapStyle;
 #pragma warning disable 0169
 		static Delegate GetGetWorldVectorMapStyleHandler ()
 		{
@@ -345,7 +331,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 #pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.amap.mapcore.interfaces']/interface[@name='IAMap']/method[@name='getWorldVectorMapStyle' and count(parameter)=0]"
-		static Delegate cb_setWorldVectorMapStyle_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetWorldVectorMapStyle_Ljava_lang_String_Handler ()
 		{
@@ -379,7 +364,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			}
 		}
 
-		static Delegate cb_accelerateNetworkInChinese_Z;
 #pragma warning disable 0169
 		static Delegate GetAccelerateNetworkInChinese_ZHandler ()
 		{
@@ -405,7 +389,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			JNIEnv.CallVoidMethod (Handle, id_accelerateNetworkInChinese_Z, __args);
 		}
 
-		static Delegate cb_addArc_Lcom_amap_api_maps_model_ArcOptions_;
 #pragma warning disable 0169
 		static Delegate GetAddArc_Lcom_amap_api_maps_model_ArcOptions_Handler ()
 		{
@@ -433,7 +416,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.Arc> (JNIEnv.CallObjectMethod  (Handle, id_addArc_Lcom_amap_api_maps_model_ArcOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_addBuildingOverlay;
 #pragma warning disable 0169
 		static Delegate GetAddBuildingOverlayHandler ()
 		{
@@ -457,7 +439,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.BuildingOverlay> (JNIEnv.CallObjectMethod  (Handle, id_addBuildingOverlay), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_addCircle_Lcom_amap_api_maps_model_CircleOptions_;
 #pragma warning disable 0169
 		static Delegate GetAddCircle_Lcom_amap_api_maps_model_CircleOptions_Handler ()
 		{
@@ -485,7 +466,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.Circle> (JNIEnv.CallObjectMethod  (Handle, id_addCircle_Lcom_amap_api_maps_model_CircleOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_addCrossVector_Lcom_amap_api_maps_model_CrossOverlayOptions_;
 #pragma warning disable 0169
 		static Delegate GetAddCrossVector_Lcom_amap_api_maps_model_CrossOverlayOptions_Handler ()
 		{
@@ -513,7 +493,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.CrossOverlay> (JNIEnv.CallObjectMethod  (Handle, id_addCrossVector_Lcom_amap_api_maps_model_CrossOverlayOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_addGLModel_Lcom_amap_api_maps_model_GL3DModelOptions_;
 #pragma warning disable 0169
 		static Delegate GetAddGLModel_Lcom_amap_api_maps_model_GL3DModelOptions_Handler ()
 		{
@@ -541,7 +520,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.GL3DModel> (JNIEnv.CallObjectMethod  (Handle, id_addGLModel_Lcom_amap_api_maps_model_GL3DModelOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_addGroundOverlay_Lcom_amap_api_maps_model_GroundOverlayOptions_;
 #pragma warning disable 0169
 		static Delegate GetAddGroundOverlay_Lcom_amap_api_maps_model_GroundOverlayOptions_Handler ()
 		{
@@ -569,7 +547,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.GroundOverlay> (JNIEnv.CallObjectMethod  (Handle, id_addGroundOverlay_Lcom_amap_api_maps_model_GroundOverlayOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_addHeatMapLayer_Lcom_amap_api_maps_model_HeatMapLayerOptions_;
 #pragma warning disable 0169
 		static Delegate GetAddHeatMapLayer_Lcom_amap_api_maps_model_HeatMapLayerOptions_Handler ()
 		{

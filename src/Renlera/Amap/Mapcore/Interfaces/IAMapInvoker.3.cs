@@ -4,8 +4,8 @@
  * a Java method ID against class_ref and caches it, packs its arguments into a stack-allocated
  * JValue array, and invokes the method on this object's Handle. A static n_ callback turns the raw
  * JNI handles back into managed wrappers and forwards to the interface method. A Get...Handler
- * builds that callback's delegate once and keeps it in a static cb_ field. The cached method IDs
- * and delegates are the only shared state; each is filled on first use and reused afterwards.
+ * builds that callback's delegate once and keeps it in a static cb_ field, the only shared state;
+ * method IDs are cached per invoker. Each is filled on first use and reused afterwards.
  */
 using System;
 using Android.Runtime;
@@ -13,8 +13,31 @@ using Java.Interop;
 
 namespace Com.Renlera.Amap.Mapcore.Interfaces
 {
-    internal partial class IAMapInvoker : global::Java.Lang.Object, global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap
+    internal partial class IAMapInvoker
     {
+
+#pragma warning disable 0169
+        /// <summary>
+        /// Creates the delegate that Java invokes for loadWorldVectorMap once and keeps it in the
+        /// static cb_ field, so it stays alive while native code may call through it.
+        /// </summary>
+        static Delegate GetLoadWorldVectorMap_ZHandler()
+        {
+            if (cb_loadWorldVectorMap_Z == null)
+                cb_loadWorldVectorMap_Z = JNINativeWrapper.CreateDelegate((_JniMarshal_PPZ_V)n_LoadWorldVectorMap_Z);
+            return cb_loadWorldVectorMap_Z;
+        }
+
+        /// <summary>
+        /// Entry point for calls from Java. The boolean arrives already converted, so only the
+        /// receiver is wrapped, without taking ownership of its reference.
+        /// </summary>
+        static void n_LoadWorldVectorMap_Z(IntPtr jnienv, IntPtr native__this, bool p0)
+        {
+            global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap __this = global::Java.Lang.Object.GetObject<global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.LoadWorldVectorMap(p0);
+        }
+#pragma warning restore 0169
 
         /// <summary>
         /// Sends the flag as a JNI boolean under the signature "(Z)V", which means one boolean in

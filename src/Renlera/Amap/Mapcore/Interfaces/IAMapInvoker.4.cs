@@ -1,6 +1,6 @@
 /*
  * Forwards map settings from .NET to a Java map object over JNI, and lets Java call the same
- * settings on a .NET implementation of IAMap. Each setting is a group of members: a static
+ * settings on a .NET implementation of IAMap. Each setting is a group of members: a per-instance
  * method-ID cache, a public wrapper that calls the Java method on Handle, and a static n_ entry
  * point that Java invokes. Most settings also have a lazily built, cached delegate around that
  * entry point. Outbound calls look up their method ID on first use through class_ref and a JNI
@@ -15,14 +15,20 @@ using Android.Runtime;
 //THIS FILE IS GENERATED!
 
 namespace Com.Renlera.Amap.Mapcore.Interfaces {
-    internal partial class IAMapInvoker : global::Java.Lang.Object, IAMap {
+    internal partial class IAMapInvoker {
 
         /// <summary>
-        /// Cached JNI method ID. It stays zero until the first SetCustomTextureResourcePath call
-        /// looks it up, and it is static because method IDs belong to the Java class rather than to
-        /// any one object.
+        /// Returns the same delegate around the inbound entry point below on every call and
+        /// creates it only the first time; the static field keeps it reachable while native code
+        /// may still call through it.
         /// </summary>
-        static IntPtr id_setCustomTextureResourcePath_Ljava_lang_String_;
+        static Delegate GetSetCustomTextureResourcePath_Ljava_lang_String_Handler ()
+        {
+            if (cb_setCustomTextureResourcePath_Ljava_lang_String_ == null)
+                cb_setCustomTextureResourcePath_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCustomTextureResourcePath_Ljava_lang_String_);
+            return cb_setCustomTextureResourcePath_Ljava_lang_String_;
+        }
+
         /// <summary>
         /// Inbound entry point. jnienv is the calling thread's JNI environment, native__this is the
         /// Java object the call was made on, and native_p0 is a reference to the Java string
@@ -73,18 +79,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 
 
         /// <summary>
-        /// Method ID cache for setIndoorBuildingInfo, filled on the first outbound call.
-        /// </summary>
-        static IntPtr id_setIndoorBuildingInfo_Lcom_amap_api_maps_model_IndoorBuildingInfo_;
-
-        /// <summary>
-        /// Holds the delegate for the inbound entry point. The static field keeps the delegate
-        /// reachable, so the garbage collector cannot reclaim it while native code may still call
-        /// through it.
-        /// </summary>
-        static Delegate cb_setIndoorBuildingInfo_Lcom_amap_api_maps_model_IndoorBuildingInfo_;
-
-        /// <summary>
         /// Returns the same delegate on every call and creates it only the first time.
         /// </summary>
         static Delegate GetSetIndoorBuildingInfo_Lcom_amap_api_maps_model_IndoorBuildingInfo_Handler ()
@@ -124,15 +118,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
         }
 
 
-        /// <summary>
-        /// ID cache for the CommonInfoWindowAdapter overload. It is kept apart from the other
-        /// overload's cache because JNI tells overloads with the same name apart only by
-        /// descriptor.
-        /// </summary>
-        static IntPtr id_setInfoWindowAdapter_Lcom_amap_api_maps_AMap_CommonInfoWindowAdapter_;
-
-        static Delegate cb_setInfoWindowAdapter_Lcom_amap_api_maps_AMap_CommonInfoWindowAdapter_;
-
         static Delegate GetSetInfoWindowAdapter_Lcom_amap_api_maps_AMap_CommonInfoWindowAdapter_Handler ()
         {
             // Overloaded settings still need distinct delegates, one per entry point, even though
@@ -169,14 +154,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
         }
 
 
-        /// <summary>
-        /// Separate cache for the InfoWindowAdapter overload. Sharing one ID between the two
-        /// overloads would send calls to whichever overload was looked up first.
-        /// </summary>
-        static IntPtr id_setInfoWindowAdapter_Lcom_amap_api_maps_AMap_InfoWindowAdapter_;
-
-        static Delegate cb_setInfoWindowAdapter_Lcom_amap_api_maps_AMap_InfoWindowAdapter_;
-
         static Delegate GetSetInfoWindowAdapter_Lcom_amap_api_maps_AMap_InfoWindowAdapter_Handler ()
         {
             if (cb_setInfoWindowAdapter_Lcom_amap_api_maps_AMap_InfoWindowAdapter_ == null)
@@ -207,16 +184,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
         }
 
 
-        /// <summary>
-        /// ID cache for setLoadOfflineData, whose descriptor (Z)V takes one Java boolean and
-        /// returns nothing.
-        /// </summary>
-        static IntPtr id_setLoadOfflineData_Z;
-        
-
-
-        static Delegate cb_setLoadOfflineData_Z;
-
         static Delegate GetSetLoadOfflineData_ZHandler ()
         {
             if (cb_setLoadOfflineData_Z == null)
@@ -244,14 +211,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
             JNIEnv.CallVoidMethod  (Handle, id_setLoadOfflineData_Z, __args);
         }
 
-
-        /// <summary>
-        /// ID cache for setLocationSource. Its single parameter is a LocationSource object
-        /// reference.
-        /// </summary>
-        static IntPtr id_setLocationSource_Lcom_amap_api_maps_LocationSource_;
-
-        static Delegate cb_setLocationSource_Lcom_amap_api_maps_LocationSource_;
 
         static Delegate GetSetLocationSource_Lcom_amap_api_maps_LocationSource_Handler ()
         {
@@ -281,12 +240,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
         }
 
 
-        static IntPtr id_setMapCustomEnable_Z;
-        
-
-
-        static Delegate cb_setMapCustomEnable_Z;
-
         static Delegate GetSetMapCustomEnable_ZHandler ()
         {
             if (cb_setMapCustomEnable_Z == null)
@@ -314,10 +267,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
             JNIEnv.CallVoidMethod  (Handle, id_setMapCustomEnable_Z, __args);
         }
 
-
-        static IntPtr id_setMapLanguage_Ljava_lang_String_;
-
-        static Delegate cb_setMapLanguage_Ljava_lang_String_;
 
         static Delegate GetSetMapLanguage_Ljava_lang_String_Handler ()
         {
@@ -352,10 +301,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
         }
 
 
-        static IntPtr id_setMapStatusLimits_Lcom_amap_api_maps_model_LatLngBounds_;
-
-        static Delegate cb_setMapStatusLimits_Lcom_amap_api_maps_model_LatLngBounds_;
-
         static Delegate GetSetMapStatusLimits_Lcom_amap_api_maps_model_LatLngBounds_Handler ()
         {
             if (cb_setMapStatusLimits_Lcom_amap_api_maps_model_LatLngBounds_ == null)
@@ -383,12 +328,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
         }
 
 
-        static IntPtr id_setMapTextEnable_Z;
-        
-
-
-        static Delegate cb_setMapTextEnable_Z;
-
         static Delegate GetSetMapTextEnable_ZHandler ()
         {
             if (cb_setMapTextEnable_Z == null)
@@ -413,17 +352,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
             JNIEnv.CallVoidMethod  (Handle, id_setMapTextEnable_Z, __args);
         }
 
-
-        /// <summary>
-        /// ID cache for setMaskLayerParams. Its descriptor (IIIIIJ)V takes five Java ints followed
-        /// by one Java long.
-        /// </summary>
-        static IntPtr id_setMaskLayerParams_IIIIIJ;
-        
-
-        
-
-        static Delegate cb_setMaskLayerParams_IIIIIJ;
 
         static Delegate GetSetMaskLayerParams_IIIIIJHandler ()
         {
@@ -462,13 +390,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
         }
 
 
-        static IntPtr id_setMyLocationRotateAngle_F;
-        
-
-
-        [global::System.Obsolete ("deprecated")]
-        static Delegate cb_setMyLocationRotateAngle_F;
-
         [global::System.Obsolete ("deprecated")]
         static Delegate GetSetMyLocationRotateAngle_FHandler ()
         {
@@ -499,12 +420,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
         }
 
 
-        static IntPtr id_setMyLocationType_I;
-        
-
-
-        static Delegate cb_setMyLocationType_I;
-
         static Delegate GetSetMyLocationType_IHandler ()
         {
             if (cb_setMyLocationType_I == null)
@@ -532,16 +447,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
             JNIEnv.CallVoidMethod  (Handle, id_setMyLocationType_I, __args);
         }
 
-
-        /// <summary>
-        /// ID cache for setNaviLabelEnable, whose descriptor (ZII)V takes a boolean followed by two
-        /// ints.
-        /// </summary>
-        static IntPtr id_setNaviLabelEnable_ZII;
-         
-
-
-        static Delegate cb_setNaviLabelEnable_ZII;
 
         static Delegate GetSetNaviLabelEnable_ZIIHandler ()
         {
@@ -574,14 +479,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
         }
 
 
-        /// <summary>
-        /// ID cache for setOnCameraChangeListener, which takes an AMap$OnCameraChangeListener
-        /// reference.
-        /// </summary>
-        static IntPtr id_setOnCameraChangeListener_Lcom_amap_api_maps_AMap_OnCameraChangeListener_;
-
-        static Delegate cb_setOnCameraChangeListener_Lcom_amap_api_maps_AMap_OnCameraChangeListener_;
-
         static Delegate GetSetOnCameraChangeListener_Lcom_amap_api_maps_AMap_OnCameraChangeListener_Handler ()
         {
             if (cb_setOnCameraChangeListener_Lcom_amap_api_maps_AMap_OnCameraChangeListener_ == null)
@@ -609,14 +506,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
             JNIEnv.CallVoidMethod  (Handle, id_setOnCameraChangeListener_Lcom_amap_api_maps_AMap_OnCameraChangeListener_, __args);
         }
 
-
-        /// <summary>
-        /// ID cache for setOnIndoorBuildingActiveListener. It follows the same listener pattern as
-        /// the camera listener.
-        /// </summary>
-        static IntPtr id_setOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_;
-
-        static Delegate cb_setOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_;
 
         static Delegate GetSetOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_Handler ()
         {
@@ -646,13 +535,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
         }
 
 
-        /// <summary>
-        /// ID cache for setOnInfoWindowClickListener, filled on the first outbound call.
-        /// </summary>
-        static IntPtr id_setOnInfoWindowClickListener_Lcom_amap_api_maps_AMap_OnInfoWindowClickListener_;
-
-        static Delegate cb_setOnInfoWindowClickListener_Lcom_amap_api_maps_AMap_OnInfoWindowClickListener_;
-
         static Delegate GetSetOnInfoWindowClickListener_Lcom_amap_api_maps_AMap_OnInfoWindowClickListener_Handler ()
         {
             if (cb_setOnInfoWindowClickListener_Lcom_amap_api_maps_AMap_OnInfoWindowClickListener_ == null)
@@ -680,14 +562,6 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
             JNIEnv.CallVoidMethod  (Handle, id_setOnInfoWindowClickListener_Lcom_amap_api_maps_AMap_OnInfoWindowClickListener_, __args);
         }
 
-
-        /// <summary>
-        /// ID cache for setOnMapClickListener. Like the other caches, it is static and zero until
-        /// its first lookup.
-        /// </summary>
-        static IntPtr id_setOnMapClickListener_Lcom_amap_api_maps_AMap_OnMapClickListener_;
-
-        static Delegate cb_setOnMapClickListener_Lcom_amap_api_maps_AMap_OnMapClickListener_;
 
         static Delegate GetSetOnMapClickListener_Lcom_amap_api_maps_AMap_OnMapClickListener_Handler ()
         {

@@ -4,15 +4,15 @@
  * A static Get…Handler lazily builds and caches a delegate. A static n_ method behind that
  * delegate turns raw JNI handles into managed objects and calls the interface member. A public
  * instance method looks up a Java method ID, packs its single argument into a JValue and calls the
- * Java method. Method IDs and delegates live in static fields shared by every instance and are
- * filled on first use, so later calls skip the lookups.
+ * Java method. Delegates live in static fields shared by every instance, method IDs in fields of
+ * each invoker; both are filled on first use, so later calls skip the lookups.
  */
 using System;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 namespace Com.Renlera.Amap.Mapcore.Interfaces {
-	internal partial class IAMapInvoker : global::Java.Lang.Object, global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap {
+	internal partial class IAMapInvoker {
 
 #pragma warning disable 0169
 		/// <summary>
@@ -40,7 +40,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 		public unsafe void SetOnMapClickListener (global::Com.Amap.Api.Maps.AMap.IOnMapClickListener? p0)
 		{
 			// The method ID is looked up only once. IntPtr.Zero marks "not yet resolved", and the
-			// result is stored in a static field so every later call and every instance reuses it.
+			// result is stored in a field of this invoker so every later call on it reuses it.
 			// The signature string follows the JNI convention: one parameter of the nested type
 			// AMap$OnMapClickListener, and V for a void return.
 			if (id_setOnMapClickListener_Lcom_amap_api_maps_AMap_OnMapClickListener_ == IntPtr.Zero)
@@ -599,7 +599,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.amap.mapcore.interfaces']/interface[@name='IAMap']/method[@name='setZOrderOnTop' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		public unsafe void SetZOrderOnTop (bool p0)
 		{
-			// Same lazy "(Z)V" lookup as the other boolean setters, cached in its own static
+			// Same lazy "(Z)V" lookup as the other boolean setters, cached in its own
 			// field.
 			if (id_setZOrderOnTop_Z == IntPtr.Zero)
 				id_setZOrderOnTop_Z = JNIEnv.GetMethodID (class_ref, "setZOrderOnTop", "(Z)V");
@@ -630,5 +630,48 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			__this.SetZoomScaleParam (p0);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.amap.mapcore.interfaces']/interface[@name='IAMap']/method[@name='setZoomScaleParam' and count(parameter)=1 and parameter[1][@type='float']]"
+		public unsafe void SetZoomScaleParam (float p0)
+		{
+			// Cached lookup with signature "(F)V"; the float goes to Java unchanged.
+			if (id_setZoomScaleParam_F == IntPtr.Zero)
+				id_setZoomScaleParam_F = JNIEnv.GetMethodID (class_ref, "setZoomScaleParam", "(F)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setZoomScaleParam_F, __args);
+		}
+
+#pragma warning disable 0169
+		/// <summary>
+		/// Delegate factory for stopAnimation, using the no-argument void shape.
+		/// </summary>
+		static Delegate GetStopAnimationHandler ()
+		{
+			if (cb_stopAnimation is null)
+				cb_stopAnimation = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_StopAnimation);
+			return cb_stopAnimation;
+		}
+
+		/// <summary>
+		/// Carries no arguments apart from the receiver, so the callback only wraps the receiver
+		/// and forwards the call.
+		/// </summary>
+		static void n_StopAnimation (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap __this = global::Java.Lang.Object.GetObject<global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.StopAnimation ();
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.amap.mapcore.interfaces']/interface[@name='IAMap']/method[@name='stopAnimation' and count(parameter)=0]"
+		public void StopAnimation ()
+		{
+			// No arguments, so the overload without a JValue array is used; "()V" must match a
+			// Java method with no parameters and a void return.
+			if (id_stopAnimation == IntPtr.Zero)
+				id_stopAnimation = JNIEnv.GetMethodID (class_ref, "stopAnimation", "()V");
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_stopAnimation);
+		}
 	}
 }

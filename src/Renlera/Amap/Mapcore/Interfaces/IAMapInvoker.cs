@@ -367,6 +367,12 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 		IntPtr id_stopAnimation;
 
 		/// <summary>
+		/// Shared peer member table for the IAMap interface class, created once for all instances;
+		/// java_class_ref, JniPeerMembers and ThresholdType all read from it.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/renlera/amap/mapcore/interfaces/IAMap", typeof (IAMapInvoker));
+
+		/// <summary>
 		/// Handle of the IAMap interface class as recorded in the shared peer member table, which
 		/// Validate tests incoming handles against. It is static and the same for every instance,
 		/// unlike class_ref, which names the concrete class of one wrapped object.

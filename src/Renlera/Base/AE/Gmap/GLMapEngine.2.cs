@@ -12,7 +12,6 @@ using Java.Lang;
 
 namespace Com.Renlera.Base.AE.Gmap {
 
-	[global::Android.Runtime.Register ("com/renlera/base/ae/gmap/GLMapEngine", DoNotGenerateAcw=true)]
 	public partial class GLMapEngine : global::Java.Lang.Object, global::Com.Renlera.Amap.Api.Mapcore.IGLMapEngine, global::Com.Renlera.Base.Amap.Mapcore.IAMapEngineCallback, global::Com.Renlera.Base.Amap.Mapcore.Maploader.NetworkState.INetworkChangeListener {
 
 		static Delegate? cb_addOverlayTexture_ILcom_renlera_base_ae_gmap_gloverlay_GLTextureProperty_;

@@ -45,6 +45,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// later registration therefore gets the same instance, and the static reference keeps it
 		/// alive while Java can still call it.
 		/// </summary>
+		static Delegate? cb_getMapModeState_IZ;
 		static Delegate GetGetMapModeState_IZHandler ()
 		{
 			// CreateDelegate wraps the n_ method in the runtime's handling for calls that arrive
@@ -94,6 +95,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// This handler follows the same lazy cache pattern, here for getMapState, whose override
 		/// returns an object that has to be turned back into a JNI reference.
 		/// </summary>
+		static Delegate? cb_getMapState_I;
 		static Delegate GetGetMapState_IHandler ()
 		{
 			if (cb_getMapState_I == null)
@@ -135,6 +137,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// Both directions of getMapStateInstance carry only primitives, so the handler's delegate
 		/// type ends in long and no reference handling is needed.
 		/// </summary>
+		static Delegate? cb_getMapStateInstance_I;
 		static Delegate GetGetMapStateInstance_IHandler ()
 		{
 			if (cb_getMapStateInstance_I == null)
@@ -172,6 +175,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// This handler caches the delegate for getNativeMapController, which, like
 		/// getMapStateInstance, maps an int to a long.
 		/// </summary>
+		static Delegate? cb_getNativeMapController_I;
 		static Delegate GetGetNativeMapController_IHandler ()
 		{
 			if (cb_getNativeMapController_I == null)
@@ -208,6 +212,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// This handler caches the delegate used when Java calls a managed override of
 		/// getNewMapState.
 		/// </summary>
+		static Delegate? cb_getNewMapState_I;
 		static Delegate GetGetNewMapState_IHandler ()
 		{
 			if (cb_getNewMapState_I == null)
@@ -246,6 +251,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// <summary>
 		/// This handler caches the delegate for getOverlayBundle overrides.
 		/// </summary>
+		static Delegate? cb_getOverlayBundle_I;
 		static Delegate GetGetOverlayBundle_IHandler ()
 		{
 			if (cb_getOverlayBundle_I == null)
@@ -285,6 +291,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// The delegate type for getScreenShot lists five ints after the two JNI pointers and
 		/// returns a pointer to the Bitmap reference.
 		/// </summary>
+		static Delegate? cb_getScreenShot_IIIII;
 		static Delegate GetGetScreenShot_IIIIIHandler ()
 		{
 			if (cb_getScreenShot_IIIII == null)
@@ -328,6 +335,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// This handler caches the delegate for getSrvViewStateBoolValue, which takes two ints and
 		/// returns a boolean.
 		/// </summary>
+		static Delegate? cb_getSrvViewStateBoolValue_II;
 		static Delegate GetGetSrvViewStateBoolValue_IIHandler ()
 		{
 			if (cb_getSrvViewStateBoolValue_II == null)
@@ -364,6 +372,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// This handler caches the delegate for initMapOpenLayer, whose one argument is a Java
 		/// string reference.
 		/// </summary>
+		static Delegate? cb_initMapOpenLayer_Ljava_lang_String_;
 		static Delegate GetInitMapOpenLayer_Ljava_lang_String_Handler ()
 		{
 			if (cb_initMapOpenLayer_Ljava_lang_String_ == null)
@@ -406,6 +415,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// This handler caches the delegate for initNativeTexture, which takes one int and returns
 		/// nothing.
 		/// </summary>
+		static Delegate? cb_initNativeTexture_I;
 		static Delegate GetInitNativeTexture_IHandler ()
 		{
 			if (cb_initNativeTexture_I == null)
@@ -439,6 +449,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// The delegate type for interruptAnimation has only the two JNI pointers, because the Java
 		/// method takes no arguments.
 		/// </summary>
+		static Delegate? cb_interruptAnimation;
 		static Delegate GetInterruptAnimationHandler ()
 		{
 			if (cb_interruptAnimation == null)
@@ -470,6 +481,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// <summary>
 		/// This handler caches the delegate for isEngineCreated, an int-to-boolean query.
 		/// </summary>
+		static Delegate? cb_isEngineCreated_I;
 		static Delegate GetIsEngineCreated_IHandler ()
 		{
 			if (cb_isEngineCreated_I == null)
@@ -504,6 +516,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// This handler caches the delegate for isInMapAction, with the same int-to-boolean shape
 		/// as isEngineCreated.
 		/// </summary>
+		static Delegate? cb_isInMapAction_I;
 		static Delegate GetIsInMapAction_IHandler ()
 		{
 			if (cb_isInMapAction_I == null)
@@ -537,6 +550,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// This handler caches the delegate for isInMapAnimation, with the same int-to-boolean
 		/// shape as isInMapAction.
 		/// </summary>
+		static Delegate? cb_isInMapAnimation_I;
 		static Delegate GetIsInMapAnimation_IHandler ()
 		{
 			if (cb_isInMapAnimation_I == null)
@@ -761,6 +775,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// This handler caches the delegate for netError, which Java calls with an int, a long and
 		/// two ints.
 		/// </summary>
+		static Delegate? cb_netError_IJII;
 		static Delegate GetNetError_IJIIHandler ()
 		{
 			if (cb_netError_IJII == null)
@@ -800,6 +815,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// This handler caches the delegate for netStop, with the same argument shape as netError
 		/// minus the last int.
 		/// </summary>
+		static Delegate? cb_netStop_IJI;
 		static Delegate GetNetStop_IJIHandler ()
 		{
 			if (cb_netStop_IJI == null)
@@ -837,6 +853,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 		/// This handler caches the delegate for networkStateChanged, whose one argument is a Java
 		/// Context reference.
 		/// </summary>
+		static Delegate? cb_networkStateChanged_Landroid_content_Context_;
 		static Delegate GetNetworkStateChanged_Landroid_content_Context_Handler ()
 		{
 			if (cb_networkStateChanged_Landroid_content_Context_ == null)

@@ -7,6 +7,7 @@ namespace Com.Renlera.Base.AE.Gmap
 	public partial class GLMapEngine : global::Java.Lang.Object, global::Com.Renlera.Amap.Api.Mapcore.IGLMapEngine, global::Com.Renlera.Base.Amap.Mapcore.IAMapEngineCallback, global::Com.Renlera.Base.Amap.Mapcore.Maploader.NetworkState.INetworkChangeListener
 	{
 	
+		static Delegate? cb_onClearCache_I;
 #pragma warning disable 0169
 		static Delegate GetOnClearCache_IHandler ()
 		{
@@ -21,6 +22,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			__this.OnClearCache (p0);
 		}
 
+		static Delegate? cb_onMapRender_II;
 		static Delegate GetOnMapRender_IIHandler ()
 		{
 			if (cb_onMapRender_II == null)
@@ -34,6 +36,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			__this.OnMapRender (p0, p1);
 		}
 
+		static Delegate? cb_popRendererState;
 		static Delegate GetPopRendererStateHandler ()
 		{
 			if (cb_popRendererState == null)
@@ -47,6 +50,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			__this.PopRendererState ();
 		}
 
+		static Delegate? cb_pushRendererState;
 		static Delegate GetPushRendererStateHandler ()
 		{
 			if (cb_pushRendererState == null)
@@ -60,6 +64,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			__this.PushRendererState ();
 		}
 
+		static Delegate? cb_putResourceData_IarrayB;
 		static Delegate GetPutResourceData_IarrayBHandler ()
 		{
 			if (cb_putResourceData_IarrayB == null)
@@ -76,6 +81,7 @@ namespace Com.Renlera.Base.AE.Gmap
 				JNIEnv.CopyArray (p1, native_p1);
 		}
 
+		static Delegate? cb_receiveNetData_IJarrayBI;
 		static Delegate GetReceiveNetData_IJarrayBIHandler ()
 		{
 			if (cb_receiveNetData_IJarrayBI == null)
@@ -92,6 +98,7 @@ namespace Com.Renlera.Base.AE.Gmap
 				JNIEnv.CopyArray (p2, native_p2);
 		}
 
+		static Delegate? cb_releaseNetworkState;
 		static Delegate GetReleaseNetworkStateHandler ()
 		{
 			if (cb_releaseNetworkState == null)
@@ -105,6 +112,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			__this.ReleaseNetworkState ();
 		}
 
+		static Delegate? cb_reloadMapResource_ILjava_lang_String_I;
 		static Delegate GetReloadMapResource_ILjava_lang_String_IHandler ()
 		{
 			if (cb_reloadMapResource_ILjava_lang_String_I == null)
@@ -119,6 +127,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			__this.ReloadMapResource (p0, p1, p2);
 		}
 
+		static Delegate? cb_removeNativeAllOverlay_I;
 		static Delegate GetRemoveNativeAllOverlay_IHandler ()
 		{
 			if (cb_removeNativeAllOverlay_I == null)
@@ -132,6 +141,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			__this.RemoveNativeAllOverlay (p0);
 		}
 
+		static Delegate? cb_removeNativeOverlay_ILjava_lang_String_;
 		static Delegate GetRemoveNativeOverlay_ILjava_lang_String_Handler ()
 		{
 			if (cb_removeNativeOverlay_ILjava_lang_String_ == null)
@@ -146,6 +156,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			__this.RemoveNativeOverlay (p0, p1);
 		}
 
+		static Delegate? cb_renderAMap;
 		static Delegate GetRenderAMapHandler ()
 		{
 			if (cb_renderAMap == null)
@@ -159,6 +170,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			__this.RenderAMap ();
 		}
 
+		static Delegate? cb_requireCharBitmap_III;
 		static Delegate GetRequireCharBitmap_IIIHandler ()
 		{
 			if (cb_requireCharBitmap_III == null)
@@ -172,6 +184,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			return JNIEnv.NewArray (__this.RequireCharBitmap (p0, p1, p2));
 		}
 
+		static Delegate? cb_requireCharsWidths_IarrayIII;
 		static Delegate GetRequireCharsWidths_IarrayIIIHandler ()
 		{
 			if (cb_requireCharsWidths_IarrayIII == null)
@@ -189,6 +202,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			return __ret;
 		}
 
+		static Delegate? cb_requireMapData_IarrayB;
 		static Delegate GetRequireMapData_IarrayBHandler ()
 		{
 			if (cb_requireMapData_IarrayB == null)
@@ -205,6 +219,7 @@ namespace Com.Renlera.Base.AE.Gmap
 				JNIEnv.CopyArray (p1, native_p1);
 		}
 
+		static Delegate? cb_requireMapDataAsyn_IarrayB;
 		static Delegate GetRequireMapDataAsyn_IarrayBHandler ()
 		{
 			if (cb_requireMapDataAsyn_IarrayB == null)
@@ -222,6 +237,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			return __ret;
 		}
 
+		static Delegate? cb_requireMapRender_III;
 		static Delegate GetRequireMapRender_IIIHandler ()
 		{
 			if (cb_requireMapRender_III == null)
@@ -235,6 +251,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			__this.RequireMapRender (p0, p1, p2);
 		}
 
+		static Delegate? cb_requireMapResource_ILjava_lang_String_;
 		static Delegate GetRequireMapResource_ILjava_lang_String_Handler ()
 		{
 			if (cb_requireMapResource_ILjava_lang_String_ == null)
@@ -249,6 +266,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			return JNIEnv.NewArray (__this.RequireMapResource (p0, p1));
 		}
 
+		static Delegate? cb_setAllContentEnable_IZ;
 		static Delegate GetSetAllContentEnable_IZHandler ()
 		{
 			if (cb_setAllContentEnable_IZ == null)
@@ -262,6 +280,7 @@ namespace Com.Renlera.Base.AE.Gmap
 			__this.SetAllContentEnable (p0, p1);
 		}
 
+		static Delegate? cb_setBackgroundTexture_IarrayB;
 		static Delegate GetSetBackgroundTexture_IarrayBHandler ()
 		{
 			if (cb_setBackgroundTexture_IarrayB == null)
@@ -278,6 +297,7 @@ namespace Com.Renlera.Base.AE.Gmap
 				JNIEnv.CopyArray (p1, native_p1);
 		}
 
+		static Delegate? cb_setBuildingEnable_IZ;
 		static Delegate GetSetBuildingEnable_IZHandler ()
 		{
 			if (cb_setBuildingEnable_IZ == null)

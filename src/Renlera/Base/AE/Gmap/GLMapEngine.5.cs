@@ -5,6 +5,7 @@ using Java.Interop;
 namespace Com.Renlera.Base.AE.Gmap {
 	public partial class GLMapEngine : global::Java.Lang.Object, global::Com.Renlera.Amap.Api.Mapcore.IGLMapEngine, global::Com.Renlera.Base.Amap.Mapcore.IAMapEngineCallback, global::Com.Renlera.Base.Amap.Mapcore.Maploader.NetworkState.INetworkChangeListener {
 
+		static Delegate? cb_setBuildingTextureEnable_IZ;
 		static Delegate GetSetBuildingTextureEnable_IZHandler ()
 		{
 			if (cb_setBuildingTextureEnable_IZ == null)
@@ -27,6 +28,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("setBuildingTextureEnable.(IZ)V", this, __args);
 		}
 
+		static Delegate? cb_setCustomStyleData_IarrayBarrayB;
 		static Delegate GetSetCustomStyleData_IarrayBarrayBHandler ()
 		{
 			if (cb_setCustomStyleData_IarrayBarrayB == null)
@@ -71,6 +73,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			}
 		}
 
+		static Delegate? cb_setCustomStyleTexture_IarrayB;
 		static Delegate GetSetCustomStyleTexture_IarrayBHandler ()
 		{
 			if (cb_setCustomStyleTexture_IarrayB == null)
@@ -105,6 +108,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			}
 		}
 
+		static Delegate? cb_setHighlightSubwayEnable_IZ;
 		static Delegate GetSetHighlightSubwayEnable_IZHandler ()
 		{
 			if (cb_setHighlightSubwayEnable_IZ == null)
@@ -127,6 +131,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("setHighlightSubwayEnable.(IZ)V", this, __args);
 		}
 
+		static Delegate? cb_setIndoorBuildingToBeActive_ILjava_lang_String_ILjava_lang_String_;
 		static Delegate GetSetIndoorBuildingToBeActive_ILjava_lang_String_ILjava_lang_String_Handler ()
 		{
 			if (cb_setIndoorBuildingToBeActive_ILjava_lang_String_ILjava_lang_String_ == null)
@@ -160,6 +165,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			}
 		}
 
+		static Delegate? cb_setIndoorEnable_IZ;
 		static Delegate GetSetIndoorEnable_IZHandler ()
 		{
 			if (cb_setIndoorEnable_IZ == null)
@@ -182,6 +188,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("setIndoorEnable.(IZ)V", this, __args);
 		}
 
+		static Delegate? cb_setInternaltexture_IarrayBI;
 		static Delegate GetSetInternaltexture_IarrayBIHandler ()
 		{
 			if (cb_setInternaltexture_IarrayBI == null)
@@ -217,6 +224,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			}
 		}
 
+		static Delegate? cb_setLabelEnable_IZ;
 		static Delegate GetSetLabelEnable_IZHandler ()
 		{
 			if (cb_setLabelEnable_IZ == null)
@@ -239,6 +247,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("setLabelEnable.(IZ)V", this, __args);
 		}
 
+		static Delegate? cb_setMapListener_Lcom_renlera_base_amap_mapcore_interfaces_IAMapListener_;
 		static Delegate GetSetMapListener_Lcom_renlera_base_amap_mapcore_interfaces_IAMapListener_Handler ()
 		{
 			if (cb_setMapListener_Lcom_renlera_base_amap_mapcore_interfaces_IAMapListener_ == null)
@@ -265,6 +274,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			}
 		}
 
+		static Delegate? cb_setMapLoaderToTask_IJLcom_renlera_base_amap_mapcore_maploader_AMapLoader_;
 		static Delegate GetSetMapLoaderToTask_IJLcom_renlera_base_amap_mapcore_maploader_AMapLoader_Handler ()
 		{
 			if (cb_setMapLoaderToTask_IJLcom_renlera_base_amap_mapcore_maploader_AMapLoader_ == null)
@@ -293,6 +303,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			}
 		}
 
+		static Delegate? cb_setMapModeAndStyle_IIIIZZarrayLcom_renlera_base_ae_gmap_style_StyleItem_;
 		static Delegate GetSetMapModeAndStyle_IIIIZZarrayLcom_renlera_base_ae_gmap_style_StyleItem_Handler ()
 		{
 			if (cb_setMapModeAndStyle_IIIIZZarrayLcom_renlera_base_ae_gmap_style_StyleItem_ == null)
@@ -333,6 +344,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			}
 		}
 
+		static Delegate? cb_setMapOpenLayerEnable_Z;
 		static Delegate GetSetMapOpenLayerEnable_ZHandler ()
 		{
 			if (cb_setMapOpenLayerEnable_Z == null)
@@ -354,6 +366,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("setMapOpenLayerEnable.(Z)V", this, __args);
 		}
 
+		static Delegate? cb_setMapState_ILcom_renlera_base_ae_gmap_GLMapState_;
 		static Delegate GetSetMapState_ILcom_renlera_base_ae_gmap_GLMapState_Handler ()
 		{
 			if (cb_setMapState_ILcom_renlera_base_ae_gmap_GLMapState_ == null)
@@ -381,6 +394,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			}
 		}
 
+		static Delegate? cb_setMapState_ILcom_renlera_base_ae_gmap_GLMapState_Z;
 		static Delegate GetSetMapState_ILcom_renlera_base_ae_gmap_GLMapState_ZHandler ()
 		{
 			if (cb_setMapState_ILcom_renlera_base_ae_gmap_GLMapState_Z == null)
@@ -409,6 +423,7 @@ namespace Com.Renlera.Base.AE.Gmap {
 			}
 		}
 
+		static Delegate? cb_setNativeMapModeAndStyle_IIIIZZarrayLcom_renlera_base_ae_gmap_style_StyleItem_;
 		static Delegate GetSetNativeMapModeAndStyle_IIIIZZarrayLcom_renlera_base_ae_gmap_style_StyleItem_Handler ()
 		{
 			if (cb_setNativeMapModeAndStyle_IIIIZZarrayLcom_renlera_base_ae_gmap_style_StyleItem_ == null)

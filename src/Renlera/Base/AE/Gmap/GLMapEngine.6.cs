@@ -9,7 +9,6 @@ using System;
 
 namespace Com.Renlera.Base.AE.Gmap
 {
-    [global::Android.Runtime.Register("com/renlera/base/ae/gmap/GLMapEngine", DoNotGenerateAcw=true)]
     public partial class GLMapEngine : global::Java.Lang.Object, global::Com.Renlera.Amap.Api.Mapcore.IGLMapEngine, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Com.Renlera.Base.Amap.Mapcore.IAMapEngineCallback, global::Com.Renlera.Base.Amap.Mapcore.Maploader.NetworkState.INetworkChangeListener
     {
         [global::Android.Runtime.Register("setNativeMapModeAndStyle", "(IIIIZZ[Lcom/renlera/base/ae/gmap/style/StyleItem;)Z", "GetSetNativeMapModeAndStyle_IIIIZZarrayLcom_renlera_base_ae_gmap_style_StyleItem_Handler")]
@@ -40,6 +39,7 @@ namespace Com.Renlera.Base.AE.Gmap
             }
         }
 
+        private static Delegate? cb_setNaviLabelEnable_IZII;
         private static Delegate GetSetNaviLabelEnable_IZIIHandler()
         {
             if (cb_setNaviLabelEnable_IZII == null)
@@ -65,6 +65,7 @@ namespace Com.Renlera.Base.AE.Gmap
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        private static Delegate? cb_setOfflineDataEnable_IZ;
         private static Delegate GetSetOfflineDataEnable_IZHandler()
         {
             if (cb_setOfflineDataEnable_IZ == null)
@@ -88,6 +89,7 @@ namespace Com.Renlera.Base.AE.Gmap
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        private static Delegate? cb_setOvelayBundle_ILcom_renlera_base_ae_gmap_gloverlay_GLOverlayBundle_;
         private static Delegate GetSetOvelayBundle_ILcom_renlera_base_ae_gmap_gloverlay_GLOverlayBundle_Handler()
         {
             if (cb_setOvelayBundle_ILcom_renlera_base_ae_gmap_gloverlay_GLOverlayBundle_ == null)
@@ -119,6 +121,7 @@ namespace Com.Renlera.Base.AE.Gmap
             }
         }
 
+        private static Delegate? cb_setParamater_IIIIII;
         private static Delegate GetSetParamater_IIIIIIHandler()
         {
             if (cb_setParamater_IIIIII == null)
@@ -146,6 +149,7 @@ namespace Com.Renlera.Base.AE.Gmap
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        private static Delegate? cb_setProjectionCenter_III;
         private static Delegate GetSetProjectionCenter_IIIHandler()
         {
             if (cb_setProjectionCenter_III == null)
@@ -170,6 +174,7 @@ namespace Com.Renlera.Base.AE.Gmap
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        private static Delegate? cb_setRoadArrowEnable_IZ;
         private static Delegate GetSetRoadArrowEnable_IZHandler()
         {
             if (cb_setRoadArrowEnable_IZ == null)
@@ -193,6 +198,7 @@ namespace Com.Renlera.Base.AE.Gmap
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        private static Delegate? cb_setServiceViewRect_IIIIIII;
         private static Delegate GetSetServiceViewRect_IIIIIIIHandler()
         {
             if (cb_setServiceViewRect_IIIIIII == null)
@@ -221,6 +227,7 @@ namespace Com.Renlera.Base.AE.Gmap
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        private static Delegate? cb_setSimple3DEnable_IZ;
         private static Delegate GetSetSimple3DEnable_IZHandler()
         {
             if (cb_setSimple3DEnable_IZ == null)
@@ -244,6 +251,7 @@ namespace Com.Renlera.Base.AE.Gmap
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        private static Delegate? cb_setSkyTexture_IarrayB;
         private static Delegate GetSetSkyTexture_IarrayBHandler()
         {
             if (cb_setSkyTexture_IarrayB == null)
@@ -283,6 +291,7 @@ namespace Com.Renlera.Base.AE.Gmap
             }
         }
 
+        private static Delegate? cb_setSrvViewStateBoolValue_IIZ;
         private static Delegate GetSetSrvViewStateBoolValue_IIZHandler()
         {
             if (cb_setSrvViewStateBoolValue_IIZ == null)
@@ -307,6 +316,7 @@ namespace Com.Renlera.Base.AE.Gmap
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        private static Delegate? cb_setStyleChangeGradualEnable_IZ;
         private static Delegate GetSetStyleChangeGradualEnable_IZHandler()
         {
             if (cb_setStyleChangeGradualEnable_IZ == null)
@@ -330,6 +340,7 @@ namespace Com.Renlera.Base.AE.Gmap
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        private static Delegate? cb_setTrafficEnable_IZ;
         private static Delegate GetSetTrafficEnable_IZHandler()
         {
             if (cb_setTrafficEnable_IZ == null)
@@ -353,6 +364,7 @@ namespace Com.Renlera.Base.AE.Gmap
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        private static Delegate? cb_setTrafficStyleWithTextureData_IarrayB;
         private static Delegate GetSetTrafficStyleWithTextureData_IarrayBHandler()
         {
             if (cb_setTrafficStyleWithTextureData_IarrayB == null)
@@ -392,6 +404,7 @@ namespace Com.Renlera.Base.AE.Gmap
             }
         }
 
+        private static Delegate? cb_startCheckEngineRenderComplete;
         private static Delegate GetStartCheckEngineRenderCompleteHandler()
         {
             if (cb_startCheckEngineRenderComplete == null)
@@ -412,6 +425,7 @@ namespace Com.Renlera.Base.AE.Gmap
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, null);
         }
 
+        private static Delegate? cb_startMapSlidAnim_ILandroid_graphics_Point_FF;
         private static Delegate GetStartMapSlidAnim_ILandroid_graphics_Point_FFHandler()
         {
             if (cb_startMapSlidAnim_ILandroid_graphics_Point_FF == null)
@@ -445,6 +459,7 @@ namespace Com.Renlera.Base.AE.Gmap
             }
         }
 
+        private static Delegate? cb_startPivotZoomRotateAnim_ILandroid_graphics_Point_FII;
         private static Delegate GetStartPivotZoomRotateAnim_ILandroid_graphics_Point_FIIHandler()
         {
             if (cb_startPivotZoomRotateAnim_ILandroid_graphics_Point_FII == null)
@@ -479,6 +494,7 @@ namespace Com.Renlera.Base.AE.Gmap
             }
         }
 
+        private static Delegate? cb_updateNativeArrowOverlay_ILjava_lang_String_arrayIarrayIIIIFIIIZ;
         private static Delegate GetUpdateNativeArrowOverlay_ILjava_lang_String_arrayIarrayIIIIFIIIZHandler()
         {
             if (cb_updateNativeArrowOverlay_ILjava_lang_String_arrayIarrayIIIIFIIIZ == null)

@@ -224,6 +224,8 @@ namespace Com.Renlera.Base.AE.Gmap {
 			}
 		}
 
+		WeakReference? weak_implementor_SetMapListener;
+
 		/// <summary>
 		/// All five events share one Java listener. A direct SetMapListener call while any of them
 		/// has handlers replaces the listener these events depend on.

@@ -17,7 +17,7 @@ namespace Com.Amap.Api.Maps.Model.Particle
 	/// com/amap/api/maps/model/particle/ParticleOverlay
 	/// </java-name>
 	[global::Android.Runtime.Register("com/amap/api/maps/model/particle/ParticleOverlay", DoNotGenerateAcw=true)]
-	public class ParticleOverlay : global::Com.Amap.Api.Maps.Model.Particle.BaseOverlay
+	public class ParticleOverlay : global::Com.Amap.Api.Maps.Model.BaseOverlay
 	{
 		/// <summary>
 		/// One table for the whole class: it resolves the Java class once and caches each jmethodID

@@ -114,7 +114,7 @@ namespace Com.Renlera.Base.AE.Gmap.Glanimation
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlera.base.ae.gmap.glanimation']/class[@name='AdglAnimationContantValues']/constructor[@name='AdglAnimationContantValues' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public AdglAnimationContantValues ()
+		public unsafe AdglAnimationContantValues ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -220,7 +220,7 @@ namespace Com.Renlera.Base.AE.Gmap.Glanimation
         [Register ("com/renlera/base/ae/gmap/glanimation/AdglMapAnimationMgr$MapAnimationListener", "", "Com.Renlera.Base.AE.Gmap.Glanimation.AdglMapAnimationMgr/IMapAnimationListenerInvoker")]
         public interface IMapAnimationListener : IJavaObject, IJavaPeerable {
 
-            [Register ("onMapAnimationFinish", "(Lcom/amap/api/maps/AMap$CancelableCallback;)V", "GetOnMapAnimationFinish_Lcom_amap_api_maps_AMap_CancelableCallback_Handler:Com.Renlera.Base.AE.Gmap.Glanimation.AdglMapAnimationMgr/IMapAnimationListenerInvoker, MelnoVia")]
+            [Register ("onMapAnimationFinish", "(Lcom/amap/api/maps/AMap$CancelableCallback;)V", "GetOnMapAnimationFinish_Lcom_amap_api_maps_AMap_CancelableCallback_Handler:Com.Renlera.Base.AE.Gmap.Glanimation.AdglMapAnimationMgr/IMapAnimationListenerInvoker, AMap3DMap")]
             void OnMapAnimationFinish (global::Com.Amap.Api.Maps.AMap.ICancelableCallback p0);
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 
@@ -108,10 +109,10 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 				return;
 
 			try {
-				JValue* __args = stackalloc JValue [3];
-				__args [0] = new JValue (p0);
-				__args [1] = new JValue ((object) p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue ((object) p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(ILandroid/content/Context;Lcom/renlera/amap/mapcore/interfaces/IAMap;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(ILandroid/content/Context;Lcom/renlera/amap/mapcore/interfaces/IAMap;)V", this, __args);
@@ -170,8 +171,8 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 			set {
 				const string __id = "setClickable.(Z)V";
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (value);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 				}
@@ -314,8 +315,8 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 			set {
 				const string __id = "setVisible.(Z)V";
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (value);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
 				}
@@ -402,8 +403,8 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 		[Register ("getItem", "(I)Ljava/lang/Object;", "")]
 		public unsafe global::Java.Lang.Object GetItem (int p0)
 		{
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getItem.(I)Ljava/lang/Object;", this, __args);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
@@ -523,8 +524,8 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 			const string __id = "removeItem.(Ljava/lang/Object;)V";
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -538,8 +539,8 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 		{
 			const string __id = "removeItem.(I)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -596,8 +597,8 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 			const string __id = "addItem.(Ljava/lang/Object;)V";
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -622,8 +623,8 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 		{
 			const string __id = "resumeMarker.(Landroid/graphics/Bitmap;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);

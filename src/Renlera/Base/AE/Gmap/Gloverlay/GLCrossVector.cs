@@ -30,11 +30,15 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 		protected GLCrossVector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.base.ae.gmap.gloverlay']/class[@name='GLCrossVector']/method[@name='addVectorItem' and count(parameter)=3 and parameter[1][@type='com.renlera.ae.gmap.gloverlay.AVectorCrossAttr'] and parameter[2][@type='byte[]'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("addVectorItem", "(Lcom/renlera/ae/gmap/gloverlay/AVectorCrossAttr;[BI)I", "GetAddVectorItem_Lcom_renlera_ae_gmap_gloverlay_AVectorCrossAttr_arrayBIHandler")]
-		public virtual int AddVectorItem (global::Com.Renlera.AE.Gmap.Gloverlay.AVectorCrossAttr? p0, byte[]? p1, int p2)
+		public virtual unsafe int AddVectorItem (global::Com.Renlera.AE.Gmap.Gloverlay.AVectorCrossAttr? p0, byte[]? p1, int p2)
 		{
 			var native_p1 = global::Android.Runtime.JNIEnv.NewArray (p1);
 			try {
-				return _members.InstanceMethods.InvokeVirtualInt32Method ("addVectorItem.(Lcom/renlera/ae/gmap/gloverlay/AVectorCrossAttr;[BI)I", this, new global::Java.Interop.JniArgumentValue[] { new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle), new global::Java.Interop.JniArgumentValue (native_p1), new global::Java.Interop.JniArgumentValue (p2) });
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
+				__args [2] = new global::Java.Interop.JniArgumentValue (p2);
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("addVectorItem.(Lcom/renlera/ae/gmap/gloverlay/AVectorCrossAttr;[BI)I", this, __args);
 			} finally {
 				if (p1 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p1, p1);
@@ -68,10 +72,13 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.base.ae.gmap.gloverlay']/class[@name='GLCrossVector']/method[@name='initTextureCallback' and count(parameter)=2 and parameter[1][@type='com.renlera.base.ae.gmap.gloverlay.CrossVectorOverlay'] and parameter[2][@type='boolean']]"
 		[global::Android.Runtime.Register ("initTextureCallback", "(Lcom/renlera/base/ae/gmap/gloverlay/CrossVectorOverlay;Z)V", "GetInitTextureCallback_Lcom_renlera_base_ae_gmap_gloverlay_CrossVectorOverlay_ZHandler")]
-		public virtual void InitTextureCallback (global::Com.Renlera.Base.AE.Gmap.Gloverlay.CrossVectorOverlay? p0, bool p1)
+		public virtual unsafe void InitTextureCallback (global::Com.Renlera.Base.AE.Gmap.Gloverlay.CrossVectorOverlay? p0, bool p1)
 		{
 			try {
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("initTextureCallback.(Lcom/renlera/base/ae/gmap/gloverlay/CrossVectorOverlay;Z)V", this, new global::Java.Interop.JniArgumentValue[] { new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle), new global::Java.Interop.JniArgumentValue (p1) });
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue (p1);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("initTextureCallback.(Lcom/renlera/base/ae/gmap/gloverlay/CrossVectorOverlay;Z)V", this, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -99,7 +106,7 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 		public virtual unsafe void SetArrowResId (bool p0, int p1)
 		{
 			const string __id = "setArrowResId.(ZI)V";
-			Span<global::Java.Interop.JniArgumentValue> __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 			__args [0] = new global::Java.Interop.JniArgumentValue (p0);
 			__args [1] = new global::Java.Interop.JniArgumentValue (p1);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -126,7 +133,7 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 		public virtual unsafe void SetBackgroundResId (int p0)
 		{
 			const string __id = "setBackgroundResId.(I)V";
-			Span<global::Java.Interop.JniArgumentValue> __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			__args [0] = new global::Java.Interop.JniArgumentValue (p0);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
@@ -152,7 +159,7 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 		public virtual unsafe void SetCarResId (int p0)
 		{
 			const string __id = "setCarResId.(I)V";
-			Span<global::Java.Interop.JniArgumentValue> __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			__args [0] = new global::Java.Interop.JniArgumentValue (p0);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}

@@ -27,7 +27,7 @@ namespace Com.Renlera.Base.Amap.Mapcore.Tools {
 		protected GLMapStaticValue (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public GLMapStaticValue () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GLMapStaticValue () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 

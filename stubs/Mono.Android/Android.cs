@@ -1,0 +1,301 @@
+// Stand-in for Mono.Android's bindings of the android.*, androidx.* and javax.microedition.* types
+// the library names, bound to the Java stand-ins in stubs/java, with only the members used.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Content {
+	[Register ("android/content/Context", DoNotGenerateAcw=true)]
+	public abstract class Context : Java.Lang.Object {
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Content.Res {
+	[Register ("android/content/res/Resources", DoNotGenerateAcw=true)]
+	public class Resources : Java.Lang.Object {
+		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.App {
+	// The Context an app passes in.
+	[Register ("android/app/Activity", DoNotGenerateAcw=true)]
+	public class Activity : Android.Content.Context {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Activity", typeof (Activity));
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public unsafe Activity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Register ("android/app/Fragment", DoNotGenerateAcw=true)]
+	public class Fragment : Java.Lang.Object {
+		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace AndroidX.Fragment.App {
+	[Register ("androidx/fragment/app/Fragment", DoNotGenerateAcw=true)]
+	public class Fragment : Java.Lang.Object {
+		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.OS {
+	[Register ("android/os/Bundle", DoNotGenerateAcw=true)]
+	public sealed class Bundle : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Bundle", typeof (Bundle));
+
+		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public unsafe Bundle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		public unsafe string? GetString (string key)
+		{
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_key);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getString.(Ljava/lang/String;)Ljava/lang/String;", this, __args);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
+		}
+	}
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw=true)]
+	public sealed class Parcel : Java.Lang.Object {
+		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/os/Handler", DoNotGenerateAcw=true)]
+	public class Handler : Java.Lang.Object {
+		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Flags]
+	public enum ParcelableWriteFlags {
+		None = 0,
+		ReturnValue = 1,
+	}
+
+	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	public interface IParcelable : IJavaObject, IJavaPeerable {
+		int DescribeContents ();
+		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
+	}
+
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	public interface IParcelableCreator : IJavaObject, IJavaPeerable {
+	}
+}
+
+namespace Android.Views {
+	[Register ("android/view/View", DoNotGenerateAcw=true)]
+	public class View : Java.Lang.Object {
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw=true)]
+	public abstract class ViewGroup : View {
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/view/MotionEvent", DoNotGenerateAcw=true)]
+	public sealed class MotionEvent : Java.Lang.Object {
+		internal MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/view/LayoutInflater", DoNotGenerateAcw=true)]
+	public abstract class LayoutInflater : Java.Lang.Object {
+		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Views.Animations {
+	[Register ("android/view/animation/Interpolator", "", "Android.Views.Animations.IInterpolatorInvoker")]
+	public interface IInterpolator : IJavaObject, IJavaPeerable {
+	}
+
+	[Register ("android/view/animation/Transformation", DoNotGenerateAcw=true)]
+	public class Transformation : Java.Lang.Object {
+		protected Transformation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Widget {
+	[Register ("android/widget/FrameLayout", DoNotGenerateAcw=true)]
+	public class FrameLayout : Android.Views.ViewGroup {
+		protected FrameLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw=true)]
+	public class RelativeLayout : Android.Views.ViewGroup {
+		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Util {
+	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
+	public interface IAttributeSet : IJavaObject, IJavaPeerable {
+	}
+
+	[Register ("android/util/Pair", DoNotGenerateAcw=true)]
+	public class Pair : Java.Lang.Object {
+		protected Pair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Graphics {
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw=true)]
+	public sealed class Bitmap : Java.Lang.Object {
+		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/graphics/Point", DoNotGenerateAcw=true)]
+	public class Point : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Point", typeof (Point));
+
+		protected Point (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public unsafe Point (int x, int y) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (x);
+			__args [1] = new JniArgumentValue (y);
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("(II)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		public int X {
+			get { return _members.InstanceFields.GetInt32Value ("x.I", this); }
+		}
+
+		public int Y {
+			get { return _members.InstanceFields.GetInt32Value ("y.I", this); }
+		}
+	}
+
+	[Register ("android/graphics/PointF", DoNotGenerateAcw=true)]
+	public class PointF : Java.Lang.Object {
+		protected PointF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/graphics/Rect", DoNotGenerateAcw=true)]
+	public sealed class Rect : Java.Lang.Object {
+		internal Rect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/graphics/RectF", DoNotGenerateAcw=true)]
+	public class RectF : Java.Lang.Object {
+		protected RectF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/graphics/Paint", DoNotGenerateAcw=true)]
+	public class Paint : Java.Lang.Object {
+		protected Paint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/graphics/Typeface", DoNotGenerateAcw=true)]
+	public class Typeface : Java.Lang.Object {
+		protected Typeface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Locations {
+	[Register ("android/location/Location", DoNotGenerateAcw=true)]
+	public class Location : Java.Lang.Object {
+		protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Opengl {
+	[Register ("android/opengl/GLSurfaceView", DoNotGenerateAcw=true)]
+	public class GLSurfaceView : Android.Views.View {
+		protected GLSurfaceView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register ("android/opengl/GLSurfaceView$Renderer", "", "Android.Opengl.GLSurfaceView/IRendererInvoker")]
+		public interface IRenderer : IJavaObject, IJavaPeerable {
+			[Register ("onDrawFrame", "(Ljavax/microedition/khronos/opengles/GL10;)V", "GetOnDrawFrame_Ljavax_microedition_khronos_opengles_GL10_Handler:Android.Opengl.GLSurfaceView/IRendererInvoker, Mono.Android")]
+			void OnDrawFrame (Javax.Microedition.Khronos.Opengles.IGL10? gl);
+
+			[Register ("onSurfaceChanged", "(Ljavax/microedition/khronos/opengles/GL10;II)V", "GetOnSurfaceChanged_Ljavax_microedition_khronos_opengles_GL10_IIHandler:Android.Opengl.GLSurfaceView/IRendererInvoker, Mono.Android")]
+			void OnSurfaceChanged (Javax.Microedition.Khronos.Opengles.IGL10? gl, int width, int height);
+
+			[Register ("onSurfaceCreated", "(Ljavax/microedition/khronos/opengles/GL10;Ljavax/microedition/khronos/egl/EGLConfig;)V", "GetOnSurfaceCreated_Ljavax_microedition_khronos_opengles_GL10_Ljavax_microedition_khronos_egl_EGLConfig_Handler:Android.Opengl.GLSurfaceView/IRendererInvoker, Mono.Android")]
+			void OnSurfaceCreated (Javax.Microedition.Khronos.Opengles.IGL10? gl, Javax.Microedition.Khronos.Egl.EGLConfig? config);
+		}
+	}
+}
+
+namespace Javax.Microedition.Khronos.Opengles {
+	[Register ("javax/microedition/khronos/opengles/GL10", "", "Javax.Microedition.Khronos.Opengles.IGL10Invoker")]
+	public interface IGL10 : IJavaObject, IJavaPeerable {
+	}
+}
+
+namespace Javax.Microedition.Khronos.Egl {
+	[Register ("javax/microedition/khronos/egl/EGLConfig", DoNotGenerateAcw=true)]
+	public abstract class EGLConfig : Java.Lang.Object {
+		protected EGLConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

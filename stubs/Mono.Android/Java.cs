@@ -1,0 +1,106 @@
+// Stand-in for Mono.Android's bindings of the java.* types the library names: Throwable (a Java
+// exception as a managed one), Enum, the boxed numbers, and the interfaces used as types.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Throwable", DoNotGenerateAcw=true)]
+	public class Throwable : Exception, IJavaObject, IJavaPeerable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
+
+		IntPtr handle;
+
+		public Throwable (IntPtr javaReference, JniHandleOwnership transfer) : base (MessageOf (javaReference))
+		{
+			handle = Jni.NewGlobalRef (javaReference);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				Jni.DeleteLocalRef (javaReference);
+			Peers.Add (this, handle);
+		}
+
+		static unsafe string? MessageOf (IntPtr h) =>
+			JNIEnv.GetString (Jni.CallObject (h, IntPtr.Zero, _members.Id (33, "getMessage.()Ljava/lang/String;"), null), JniHandleOwnership.TransferLocalRef);
+
+		public IntPtr Handle => handle;
+
+		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
+
+		public void Dispose ()
+		{
+			Peers.Remove (this, handle);
+			Jni.DeleteGlobalRef (handle);
+			handle = IntPtr.Zero;
+		}
+	}
+
+	[Register ("java/lang/Enum", DoNotGenerateAcw=true)]
+	public abstract class Enum : Object {
+		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("java/lang/Number", DoNotGenerateAcw=true)]
+	public abstract class Number : Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Number", typeof (Number));
+
+		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public unsafe int IntValue () => _members.InstanceMethods.InvokeAbstractInt32Method ("intValue.()I", this, null);
+
+		public unsafe float FloatValue () => _members.InstanceMethods.InvokeAbstractSingleMethod ("floatValue.()F", this, null);
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
+	public sealed class Integer : Number {
+		public Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public Integer (int value) : base (JavaConvert.ToLocalJni (value), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+	}
+
+	[Register ("java/lang/Float", DoNotGenerateAcw=true)]
+	public sealed class Float : Number {
+		public Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public Float (float value) : base (JavaConvert.ToLocalJni (value), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+	}
+
+	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
+	public interface IRunnable : IJavaObject, IJavaPeerable {
+	}
+
+	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
+	public interface IIterable : IJavaObject, IJavaPeerable {
+	}
+
+	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
+	public interface ICloneable : IJavaObject, IJavaPeerable {
+	}
+}
+
+namespace Java.IO {
+	[Register ("java/io/Serializable", "", "Java.IO.ISerializableInvoker")]
+	public interface ISerializable : IJavaObject, IJavaPeerable {
+	}
+}
+
+namespace Java.Util {
+	[Register ("java/util/Vector", DoNotGenerateAcw=true)]
+	public class Vector : Java.Lang.Object {
+		public Vector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for Android's class android.app.Activity.
+package android.app;
+
+import android.content.Context;
+
+public class Activity extends Context {
+}

@@ -1,0 +1,5 @@
+// Stand-in for Android's class android.app.Fragment.
+package android.app;
+
+public class Fragment {
+}

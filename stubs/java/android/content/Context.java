@@ -1,0 +1,5 @@
+// Stand-in for Android's class android.content.Context.
+package android.content;
+
+public class Context {
+}

@@ -1,0 +1,5 @@
+// Stand-in for Android's class android.graphics.Rect.
+package android.graphics;
+
+public class Rect {
+}

@@ -1,0 +1,5 @@
+// Stand-in for Android's class android.location.Location.
+package android.location;
+
+public class Location {
+}

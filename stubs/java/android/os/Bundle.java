@@ -1,0 +1,5 @@
+// Stand-in for Android's class android.os.Bundle.
+package android.os;
+
+public class Bundle {
+}

@@ -1,0 +1,5 @@
+// Stand-in for Android's class android.os.Parcel.
+package android.os;
+
+public class Parcel {
+}

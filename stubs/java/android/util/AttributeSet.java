@@ -1,0 +1,5 @@
+// Stand-in for Android's interface android.util.AttributeSet.
+package android.util;
+
+public interface AttributeSet {
+}

@@ -1,0 +1,5 @@
+// Stand-in for Android's class android.util.Pair.
+package android.util;
+
+public class Pair {
+}

@@ -1,0 +1,5 @@
+// Stand-in for Android's class android.view.MotionEvent.
+package android.view;
+
+public class MotionEvent {
+}

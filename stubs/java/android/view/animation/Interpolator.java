@@ -1,0 +1,5 @@
+// Stand-in for Android's interface android.view.animation.Interpolator.
+package android.view.animation;
+
+public interface Interpolator {
+}

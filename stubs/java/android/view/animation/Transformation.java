@@ -1,0 +1,5 @@
+// Stand-in for Android's class android.view.animation.Transformation.
+package android.view.animation;
+
+public class Transformation {
+}

@@ -1,0 +1,5 @@
+// Stand-in for Android's class androidx.fragment.app.Fragment.
+package androidx.fragment.app;
+
+public class Fragment {
+}

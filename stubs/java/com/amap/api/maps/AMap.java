@@ -1,0 +1,61 @@
+// Stand-in for the map library's class com.amap.api.maps.AMap.
+package com.amap.api.maps;
+
+public class AMap {
+    public interface CancelableCallback {
+    }
+
+    public interface CommonInfoWindowAdapter {
+    }
+
+    public interface InfoWindowAdapter {
+    }
+
+    public interface OnCacheRemoveListener {
+    }
+
+    public interface OnCameraChangeListener {
+    }
+
+    public interface OnIndoorBuildingActiveListener {
+    }
+
+    public interface OnInfoWindowClickListener {
+    }
+
+    public interface OnMapClickListener {
+    }
+
+    public interface OnMapLoadedListener {
+    }
+
+    public interface OnMapLongClickListener {
+    }
+
+    public interface OnMapScreenShotListener {
+    }
+
+    public interface OnMapTouchListener {
+    }
+
+    public interface OnMarkerClickListener {
+    }
+
+    public interface OnMarkerDragListener {
+    }
+
+    public interface OnMultiPointClickListener {
+    }
+
+    public interface OnMyLocationChangeListener {
+    }
+
+    public interface OnPOIClickListener {
+    }
+
+    public interface OnPolylineClickListener {
+    }
+
+    public interface onMapPrintScreenListener {
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in for the map library's class com.renlera.base.ae.gmap.glanimation.AbstractAdglAnimationParam1V.
+package com.renlera.base.ae.gmap.glanimation;
+
+public class AbstractAdglAnimationParam1V extends AbstractAdglAnimationParam {
+    private float fromValue;
+    private float toValue;
+
+    public AbstractAdglAnimationParam1V() {
+    }
+
+    public float getCurValue() {
+        return 0;
+    }
+
+    public float getFromValue() {
+        return fromValue;
+    }
+
+    public void setFromValue(float p0) {
+        this.fromValue = p0;
+    }
+
+    public float getToValue() {
+        return toValue;
+    }
+
+    public void setToValue(float p0) {
+        this.toValue = p0;
+    }
+
+    public void checkParam() {
+    }
+}

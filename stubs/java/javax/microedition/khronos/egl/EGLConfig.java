@@ -1,0 +1,5 @@
+// Stand-in for Android's class javax.microedition.khronos.egl.EGLConfig.
+package javax.microedition.khronos.egl;
+
+public class EGLConfig {
+}
