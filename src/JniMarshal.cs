@@ -15,6 +15,7 @@ delegate void _JniMarshal_PPIIFIIIIL_V (IntPtr jnienv, IntPtr klass, int p0, int
 delegate void _JniMarshal_PPIIIIIII_V (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, int p4, int p5, int p6);
 delegate void _JniMarshal_PPIIIIII_V (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, int p4, int p5);
 delegate void _JniMarshal_PPIIIIIJ_V (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, int p4, long p5);
+delegate IntPtr _JniMarshal_PPIIIILL_L (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, IntPtr p4, IntPtr p5);
 delegate bool _JniMarshal_PPIIIIZZL_Z (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, bool p4, bool p5, IntPtr p6);
 delegate IntPtr _JniMarshal_PPIIII_L (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3);
 delegate bool _JniMarshal_PPIIII_Z (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3);
@@ -64,7 +65,9 @@ delegate void _JniMarshal_PPLI_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1
 delegate void _JniMarshal_PPLJL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, long p1, IntPtr p2);
 delegate void _JniMarshal_PPLLII_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, int p3);
 delegate int _JniMarshal_PPLLI_I (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2);
+delegate IntPtr _JniMarshal_PPLLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
 delegate void _JniMarshal_PPLLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+delegate float _JniMarshal_PPLL_F (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
 delegate IntPtr _JniMarshal_PPLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
 delegate void _JniMarshal_PPLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
 delegate IntPtr _JniMarshal_PPLZ_L (IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1);
@@ -84,5 +87,3 @@ delegate long _JniMarshal_PP_J (IntPtr jnienv, IntPtr klass);
 delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
 delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
 delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
-delegate IntPtr _JniMarshal_PPIIIILL_L (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, IntPtr p4, IntPtr p5);
-delegate float _JniMarshal_PPLL_F (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);

@@ -1,7 +1,15 @@
 // Stand-in for the map library's class com.amap.api.maps.AMap.
 package com.amap.api.maps;
 
+import com.renlera.amap.mapcore.interfaces.IAMap;
+
 public class AMap {
+    private final IAMap map;
+
+    public AMap(IAMap map) {
+        this.map = map;
+    }
+
     public interface CancelableCallback {
     }
 

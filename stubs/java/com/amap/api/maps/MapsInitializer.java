@@ -15,6 +15,14 @@ public class MapsInitializer {
     private static boolean textureViewDestorySync;
     private static String worldVectorOfflineMapStyleAssetsPath;
     private static String worldVectorOfflineMapStyleFilePath;
+    private static boolean disableCachedMapDataUpdate;
+    private static boolean loadWorldGridMap;
+    private static boolean loadWorldVectorMap = true;
+    private static boolean textureDestroyRender;
+    private static Context context;
+    private static String apiKey;
+    private static String host;
+    private static int buildingHeight;
 
     public MapsInitializer() {
     }
@@ -36,15 +44,15 @@ public class MapsInitializer {
     }
 
     public static boolean isDisableCachedMapDataUpdate() {
-        return false;
+        return disableCachedMapDataUpdate;
     }
 
     public static boolean isLoadWorldGridMap() {
-        return false;
+        return loadWorldGridMap;
     }
 
     public static boolean isLoadWorldVectorMap() {
-        return false;
+        return loadWorldVectorMap;
     }
 
     public static boolean getNetWorkEnable() {
@@ -80,7 +88,7 @@ public class MapsInitializer {
     }
 
     public static boolean getTextureDestroyRender() {
-        return false;
+        return textureDestroyRender;
     }
 
     public static boolean getTextureSizeChangedInvoked() {
@@ -100,7 +108,7 @@ public class MapsInitializer {
     }
 
     public static String getVersion() {
-        return null;
+        return "stand-in 1.0";
     }
 
     public static String getWorldVectorOfflineMapStyleAssetsPath() {
@@ -120,26 +128,36 @@ public class MapsInitializer {
     }
 
     public static void disableCachedMapDataUpdate(boolean p0) {
+        disableCachedMapDataUpdate = p0;
     }
 
     public static void initialize(Context p0) {
+        if (p0 == null && exceptionLogger != null)
+            exceptionLogger.onException(new IllegalArgumentException("initialize: no Context"));
+        context = p0;
     }
 
     public static void loadWorldGridMap(boolean p0) {
+        loadWorldGridMap = p0;
     }
 
     public static void loadWorldVectorMap(boolean p0) {
+        loadWorldVectorMap = p0;
     }
 
     public static void setApiKey(String p0) {
+        apiKey = p0;
     }
 
     public static void setBuildingHeight(int p0) {
+        buildingHeight = p0;
     }
 
     public static void setHost(String p0) {
+        host = p0;
     }
 
     public static void setTextureDestroyedRender(boolean p0) {
+        textureDestroyRender = p0;
     }
 }

@@ -4,27 +4,43 @@ package com.amap.api.maps;
 import android.content.Context;
 import androidx.fragment.app.Fragment;
 import com.renlera.amap.mapcore.interfaces.IMapFragmentDelegate;
+import com.renlera.amap.mapcore.interfaces.MapFragmentDelegate;
 
 public class SupportMapFragment extends Fragment implements BaseMapView {
+    private AMapOptions options;
+    private IMapFragmentDelegate delegate;
+    private AMap map;
+
     public SupportMapFragment() {
     }
 
     public AMap getMap() {
-        return null;
+        if (map == null)
+            map = new AMap(getMapFragmentDelegate(null).getMap());
+        return map;
     }
 
     public IMapFragmentDelegate getMapFragmentDelegate(Context p0) {
-        return null;
+        if (delegate == null) {
+            delegate = new MapFragmentDelegate();
+            delegate.setOptions(options);
+        }
+        if (p0 != null)
+            delegate.setContext(p0);
+        return delegate;
     }
 
     public void loadWorldVectorMap(boolean p0) {
+        getMapFragmentDelegate(null).loadWorldVectorMap(p0);
     }
 
     public static SupportMapFragment newInstance() {
-        return null;
+        return new SupportMapFragment();
     }
 
     public static SupportMapFragment newInstance(AMapOptions p0) {
-        return null;
+        SupportMapFragment f = new SupportMapFragment();
+        f.options = p0;
+        return f;
     }
 }
