@@ -221,8 +221,26 @@ namespace Android.Graphics {
 
 	[Register ("android/graphics/PointF", DoNotGenerateAcw=true)]
 	public class PointF : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/PointF", typeof (PointF));
+
 		protected PointF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		public unsafe PointF (float x, float y) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (x);
+			__args [1] = new JniArgumentValue (y);
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("(FF)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		public float X {
+			get { return _members.InstanceFields.GetSingleValue ("x.F", this); }
+		}
+
+		public float Y {
+			get { return _members.InstanceFields.GetSingleValue ("y.F", this); }
 		}
 	}
 
@@ -258,8 +276,40 @@ namespace Android.Graphics {
 namespace Android.Locations {
 	[Register ("android/location/Location", DoNotGenerateAcw=true)]
 	public class Location : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/location/Location", typeof (Location));
+
 		protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		public unsafe Location (string provider) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr native_provider = JNIEnv.NewString (provider);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_provider);
+				SetHandle (_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_provider);
+			}
+		}
+
+		public unsafe double Latitude {
+			get { return _members.InstanceMethods.InvokeVirtualDoubleMethod ("getLatitude.()D", this, null); }
+			set {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setLatitude.(D)V", this, __args);
+			}
+		}
+
+		public unsafe double Longitude {
+			get { return _members.InstanceMethods.InvokeVirtualDoubleMethod ("getLongitude.()D", this, null); }
+			set {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setLongitude.(D)V", this, __args);
+			}
 		}
 	}
 }

@@ -2,4 +2,18 @@
 package android.graphics;
 
 public class PointF {
+    public float x;
+    public float y;
+
+    public PointF() {
+    }
+
+    public PointF(float x, float y) {
+        this.x = x;
+        this.y = y;
+    }
+
+    public String toString() {
+        return "PointF(" + x + ", " + y + ")";
+    }
 }
