@@ -15,6 +15,7 @@ delegate void _JniMarshal_PPIIFIIIIL_V (IntPtr jnienv, IntPtr klass, int p0, int
 delegate void _JniMarshal_PPIIIIIII_V (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, int p4, int p5, int p6);
 delegate void _JniMarshal_PPIIIIII_V (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, int p4, int p5);
 delegate void _JniMarshal_PPIIIIIJ_V (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, int p4, long p5);
+delegate float _JniMarshal_PPIIIII_F (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, int p4);
 delegate IntPtr _JniMarshal_PPIIIILL_L (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, IntPtr p4, IntPtr p5);
 delegate bool _JniMarshal_PPIIIIZZL_Z (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, bool p4, bool p5, IntPtr p6);
 delegate IntPtr _JniMarshal_PPIIII_L (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3);

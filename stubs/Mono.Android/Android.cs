@@ -28,6 +28,12 @@ namespace Android.App {
 	public class Activity : Android.Content.Context {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Activity", typeof (Activity));
 
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -59,6 +65,12 @@ namespace Android.OS {
 	[Register ("android/os/Bundle", DoNotGenerateAcw=true)]
 	public sealed class Bundle : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Bundle", typeof (Bundle));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -189,14 +201,32 @@ namespace Android.Util {
 namespace Android.Graphics {
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw=true)]
 	public sealed class Bitmap : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Bitmap", typeof (Bitmap));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public unsafe int Width => _members.InstanceMethods.InvokeNonvirtualInt32Method ("getWidth.()I", this, null);
+
+		public unsafe int Height => _members.InstanceMethods.InvokeNonvirtualInt32Method ("getHeight.()I", this, null);
 	}
 
 	[Register ("android/graphics/Point", DoNotGenerateAcw=true)]
 	public class Point : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Point", typeof (Point));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Point (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -222,6 +252,12 @@ namespace Android.Graphics {
 	[Register ("android/graphics/PointF", DoNotGenerateAcw=true)]
 	public class PointF : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/PointF", typeof (PointF));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected PointF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -278,6 +314,12 @@ namespace Android.Locations {
 	public class Location : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/location/Location", typeof (Location));
 
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
 		protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -312,6 +354,12 @@ namespace Android.Locations {
 			}
 		}
 	}
+
+	[Register ("android/location/LocationListener", "", "Android.Locations.ILocationListenerInvoker")]
+	public interface ILocationListener : IJavaObject, IJavaPeerable {
+		[Register ("onLocationChanged", "(Landroid/location/Location;)V", "GetOnLocationChanged_Landroid_location_Location_Handler:Android.Locations.ILocationListenerInvoker, Mono.Android")]
+		void OnLocationChanged (Location location);
+	}
 }
 
 namespace Android.Opengl {
@@ -331,6 +379,59 @@ namespace Android.Opengl {
 
 			[Register ("onSurfaceCreated", "(Ljavax/microedition/khronos/opengles/GL10;Ljavax/microedition/khronos/egl/EGLConfig;)V", "GetOnSurfaceCreated_Ljavax_microedition_khronos_opengles_GL10_Ljavax_microedition_khronos_egl_EGLConfig_Handler:Android.Opengl.GLSurfaceView/IRendererInvoker, Mono.Android")]
 			void OnSurfaceCreated (Javax.Microedition.Khronos.Opengles.IGL10? gl, Javax.Microedition.Khronos.Egl.EGLConfig? config);
+		}
+
+		// Java calls an app's renderer through these handlers; managed code calls a Java renderer.
+		[Register ("android/opengl/GLSurfaceView$Renderer", DoNotGenerateAcw=true)]
+		internal unsafe class IRendererInvoker : Java.Lang.Object, IRenderer {
+			delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
+			delegate void _JniMarshal_PPLII_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2);
+			delegate void _JniMarshal_PPLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+
+			static Delegate? cb_onDrawFrame, cb_onSurfaceChanged, cb_onSurfaceCreated;
+
+			public IRendererInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
+
+			static Delegate GetOnDrawFrame_Ljavax_microedition_khronos_opengles_GL10_Handler () =>
+				cb_onDrawFrame ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDrawFrame);
+
+			static Delegate GetOnSurfaceChanged_Ljavax_microedition_khronos_opengles_GL10_IIHandler () =>
+				cb_onSurfaceChanged ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLII_V) n_OnSurfaceChanged);
+
+			static Delegate GetOnSurfaceCreated_Ljavax_microedition_khronos_opengles_GL10_Ljavax_microedition_khronos_egl_EGLConfig_Handler () =>
+				cb_onSurfaceCreated ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnSurfaceCreated);
+
+			static IRenderer This (IntPtr native__this) => GetObject<IRenderer> (native__this, JniHandleOwnership.DoNotTransfer)!;
+
+			static Javax.Microedition.Khronos.Opengles.IGL10? Gl (IntPtr native_gl) =>
+				GetObject<Javax.Microedition.Khronos.Opengles.IGL10> (native_gl, JniHandleOwnership.DoNotTransfer);
+
+			static void n_OnDrawFrame (IntPtr jnienv, IntPtr native__this, IntPtr native_gl) => This (native__this).OnDrawFrame (Gl (native_gl));
+
+			static void n_OnSurfaceChanged (IntPtr jnienv, IntPtr native__this, IntPtr native_gl, int width, int height) =>
+				This (native__this).OnSurfaceChanged (Gl (native_gl), width, height);
+
+			static void n_OnSurfaceCreated (IntPtr jnienv, IntPtr native__this, IntPtr native_gl, IntPtr native_config) =>
+				This (native__this).OnSurfaceCreated (Gl (native_gl), GetObject<Javax.Microedition.Khronos.Egl.EGLConfig> (native_config, JniHandleOwnership.DoNotTransfer));
+
+			void Call (string name, string signature, params JValue [] args)
+			{
+				var cls = JNIEnv.GetObjectClass (Handle);
+				fixed (JValue* p = args)
+					JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (cls, name, signature), p);
+				JNIEnv.DeleteLocalRef (cls);
+			}
+
+			public void OnDrawFrame (Javax.Microedition.Khronos.Opengles.IGL10? gl) =>
+				Call ("onDrawFrame", "(Ljavax/microedition/khronos/opengles/GL10;)V", new JValue (gl));
+
+			public void OnSurfaceChanged (Javax.Microedition.Khronos.Opengles.IGL10? gl, int width, int height) =>
+				Call ("onSurfaceChanged", "(Ljavax/microedition/khronos/opengles/GL10;II)V", new JValue (gl), new JValue (width), new JValue (height));
+
+			public void OnSurfaceCreated (Javax.Microedition.Khronos.Opengles.IGL10? gl, Javax.Microedition.Khronos.Egl.EGLConfig? config) =>
+				Call ("onSurfaceCreated", "(Ljavax/microedition/khronos/opengles/GL10;Ljavax/microedition/khronos/egl/EGLConfig;)V", new JValue (gl), new JValue (config));
 		}
 	}
 }

@@ -113,27 +113,54 @@ namespace Java.Interop {
 		{
 		}
 
-		// A managed subclass (its ThresholdType is not the declaring type) calls the declaring class's
-		// method non-virtually; otherwise Java dispatches.
-		IntPtr Target (IJavaPeerable self, bool isVirtual) =>
-			isVirtual && (self is not Java.Lang.Object o || o.__ThresholdType == m.ManagedPeerType) ? IntPtr.Zero : m.Class;
+		// A managed subclass of a bound class (its ThresholdType is not its own type) calls the method
+		// non-virtually on its ThresholdClass, the nearest bound Java class; otherwise Java dispatches.
+		(IntPtr cls, IntPtr id) Target (IJavaPeerable self, string encodedMember)
+		{
+			if (self is not Java.Lang.Object o || o.__ThresholdType == o.GetType ())
+				return (IntPtr.Zero, m.Id (33, encodedMember));
+			var c = o.__ThresholdClass;
+			int dot = encodedMember.IndexOf ('.');
+			return (c, Jni.GetMethodID (c, encodedMember.Substring (0, dot), encodedMember.Substring (dot + 1)));
+		}
 
 		IntPtr H (IJavaPeerable self) => self.PeerReference.Handle;
 
-		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Jni.CallVoid (H (self), Target (self, true), m.Id (33, encodedMember), parameters);
-		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Jni.CallBoolean (H (self), Target (self, true), m.Id (33, encodedMember), parameters);
-		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Jni.CallInt (H (self), Target (self, true), m.Id (33, encodedMember), parameters);
-		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Jni.CallLong (H (self), Target (self, true), m.Id (33, encodedMember), parameters);
-		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Jni.CallFloat (H (self), Target (self, true), m.Id (33, encodedMember), parameters);
-		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Jni.CallDouble (H (self), Target (self, true), m.Id (33, encodedMember), parameters);
-		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			new (Jni.CallObject (H (self), Target (self, true), m.Id (33, encodedMember), parameters), JniObjectReferenceType.Local);
+		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Target (self, encodedMember);
+			Jni.CallVoid (H (self), c, id, parameters);
+		}
+		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Target (self, encodedMember);
+			return Jni.CallBoolean (H (self), c, id, parameters);
+		}
+		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Target (self, encodedMember);
+			return Jni.CallInt (H (self), c, id, parameters);
+		}
+		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Target (self, encodedMember);
+			return Jni.CallLong (H (self), c, id, parameters);
+		}
+		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Target (self, encodedMember);
+			return Jni.CallFloat (H (self), c, id, parameters);
+		}
+		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Target (self, encodedMember);
+			return Jni.CallDouble (H (self), c, id, parameters);
+		}
+		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Target (self, encodedMember);
+			return new (Jni.CallObject (H (self), c, id, parameters), JniObjectReferenceType.Local);
+		}
 
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Jni.CallVoid (H (self), IntPtr.Zero, m.Id (33, encodedMember), parameters);

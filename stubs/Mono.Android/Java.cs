@@ -99,8 +99,21 @@ namespace Java.IO {
 namespace Java.Util {
 	[Register ("java/util/Vector", DoNotGenerateAcw=true)]
 	public class Vector : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Vector", typeof (Vector));
+
 		public Vector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		public virtual unsafe bool Add (Java.Lang.Object? @object)
+		{
+			var args = stackalloc JniArgumentValue [1];
+			args [0] = new JniArgumentValue (@object);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("add.(Ljava/lang/Object;)Z", this, args);
 		}
 	}
 }

@@ -41,6 +41,8 @@ namespace Java.Lang {
 
 		internal Type __ThresholdType => ThresholdType;
 
+		internal IntPtr __ThresholdClass => ThresholdClass;
+
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			if (handle != IntPtr.Zero)

@@ -27,5 +27,21 @@ namespace Com.Amap.Api.Trace {
 		internal TraceLocation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register (".ctor", "(DD)V", "")]
+		public unsafe TraceLocation (double latitude, double longitude) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(DD)V";
+
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (latitude);
+			__args [1] = new JniArgumentValue (longitude);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+		}
 	}
 }

@@ -6,7 +6,7 @@ namespace Com.Renlera.Amap.Mapcore {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.renlera.amap.mapcore']/class[@name='IPoint']"
 	[global::Android.Runtime.Register ("com/renlera/amap/mapcore/IPoint", DoNotGenerateAcw=true)]
-	public class IPoint : global::Java.Lang.Object {
+	public class IPoint : global::Android.Graphics.Point {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/renlera/amap/mapcore/IPoint", typeof (IPoint));
 
 		internal static IntPtr class_ref {

@@ -6,7 +6,7 @@ namespace Com.Renlera.Amap.Mapcore {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.renlera.amap.mapcore']/class[@name='Inner_3dMap_location']"
 	[global::Android.Runtime.Register ("com/renlera/amap/mapcore/Inner_3dMap_location", DoNotGenerateAcw=true)]
-	public class Inner_3dMap_location : global::Java.Lang.Object {
+	public class Inner_3dMap_location : global::Android.Locations.Location {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/renlera/amap/mapcore/Inner_3dMap_location", typeof (Inner_3dMap_location));
 
 		internal static IntPtr class_ref {

@@ -27,5 +27,26 @@ namespace Com.Amap.Api.Maps.Offlinemap {
 		internal OfflineMapCity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register (".ctor", "(Ljava/lang/String;I)V", "")]
+		public unsafe OfflineMapCity (string city, int state) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Ljava/lang/String;I)V";
+
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_city = JNIEnv.NewString (city);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_city);
+				__args [1] = new JniArgumentValue (state);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_city);
+			}
+		}
 	}
 }

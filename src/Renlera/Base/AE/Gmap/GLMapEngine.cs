@@ -59,6 +59,31 @@ namespace Com.Renlera.Base.AE.Gmap {
 		protected GLMapEngine (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <summary>
+		/// Creates the Java engine for the given Context (what Context returns afterwards) and the
+		/// map it serves; either may be null, which reaches Java as a null reference.
+		/// </summary>
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlera.base.ae.gmap']/class[@name='GLMapEngine']/constructor[@name='GLMapEngine' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.renlera.amap.mapcore.interfaces.IAMap']]"
+		[Register (".ctor", "(Landroid/content/Context;Lcom/renlera/amap/mapcore/interfaces/IAMap;)V", "")]
+		public unsafe GLMapEngine (global::Android.Content.Context p0, global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Landroid/content/Context;Lcom/renlera/amap/mapcore/interfaces/IAMap;)V";
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
+			}
+		}
+
+		/// <summary>
 		/// Caches the marshalling delegate so it is built on the first request and the same
 		/// instance is returned afterwards. The same pattern repeats for every cb_ field below.
 		/// </summary>

@@ -28,6 +28,27 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 		}
 
 		protected GLCrossVector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlera.base.ae.gmap.gloverlay']/class[@name='GLCrossVector']/constructor[@name='GLCrossVector' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.renlera.amap.mapcore.interfaces.IAMap']]"
+		[global::Android.Runtime.Register (".ctor", "(ILcom/renlera/amap/mapcore/interfaces/IAMap;)V", "")]
+		public unsafe GLCrossVector (int p0, global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap? p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+				__args [0] = new global::Java.Interop.JniArgumentValue (p0);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(ILcom/renlera/amap/mapcore/interfaces/IAMap;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(ILcom/renlera/amap/mapcore/interfaces/IAMap;)V", this, __args);
+			} finally {
+				GC.KeepAlive (p1);
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.base.ae.gmap.gloverlay']/class[@name='GLCrossVector']/method[@name='addVectorItem' and count(parameter)=3 and parameter[1][@type='com.renlera.ae.gmap.gloverlay.AVectorCrossAttr'] and parameter[2][@type='byte[]'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("addVectorItem", "(Lcom/renlera/ae/gmap/gloverlay/AVectorCrossAttr;[BI)I", "GetAddVectorItem_Lcom_renlera_ae_gmap_gloverlay_AVectorCrossAttr_arrayBIHandler")]
 		public virtual unsafe int AddVectorItem (global::Com.Renlera.AE.Gmap.Gloverlay.AVectorCrossAttr? p0, byte[]? p1, int p2)

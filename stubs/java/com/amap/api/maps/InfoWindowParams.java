@@ -6,12 +6,14 @@ import android.view.View;
 public class InfoWindowParams {
     private View infoWindow;
     private int infoWindowType;
+    private View infoContents;
+    private long infoWindowUpdateTime;
 
     public InfoWindowParams() {
     }
 
     public View getInfoContents() {
-        return null;
+        return infoContents;
     }
 
     public View getInfoWindow() {
@@ -31,12 +33,14 @@ public class InfoWindowParams {
     }
 
     public long getInfoWindowUpdateTime() {
-        return 0;
+        return infoWindowUpdateTime;
     }
 
     public void setInfoContent(View p0) {
+        this.infoContents = p0;
     }
 
     public void setInfoWindowUpdateTime(int p0) {
+        this.infoWindowUpdateTime = p0;
     }
 }

@@ -11,46 +11,49 @@ import com.amap.api.maps.model.VisibleRegion;
 import com.renlera.amap.mapcore.interfaces.IProjection;
 
 public class Projection {
+    private final IProjection projection;
+
     public Projection(IProjection p0) {
+        this.projection = p0;
     }
 
     public AMapCameraInfo getCameraInfo() {
-        return null;
+        return projection.getCameraInfo();
     }
 
     public VisibleRegion getVisibleRegion() {
-        return null;
+        return projection.getVisibleRegion();
     }
 
     public float calZoomByTargetPos(LatLng p0, int p1) {
-        return 0;
+        return projection.calculateMapZoomer(p0, p1);
     }
 
     public TileProjection fromBoundsToTile(LatLngBounds p0, int p1, int p2) {
-        return null;
+        return projection.fromBoundsToTile(p0, p1, p2);
     }
 
     public LatLng fromScreenLocation(Point p0) {
-        return null;
+        return projection.fromScreenLocation(p0);
     }
 
     public LatLngBounds getMapBounds(LatLng p0, float p1) {
-        return null;
+        return projection.getMapBounds(p0, p1);
     }
 
     public PointF toMapLocation(LatLng p0) {
-        return null;
+        return projection.toMapLocation(p0);
     }
 
     public PointF toOpenGLLocation(LatLng p0) {
-        return null;
+        return projection.toMapLocation(p0);
     }
 
     public float toOpenGLWidth(int p0) {
-        return 0;
+        return projection.toMapLenWithWin(p0);
     }
 
     public Point toScreenLocation(LatLng p0) {
-        return null;
+        return projection.toScreenLocation(p0);
     }
 }

@@ -22,6 +22,7 @@ public class SwipeDismissView extends RelativeLayout {
     }
 
     public void setCallback(WearMapView.OnDismissCallback p0) {
+        this.onDismissCallback = p0;
     }
 
     public void setOnTouchListener(View p0) {

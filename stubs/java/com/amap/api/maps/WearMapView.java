@@ -3,5 +3,6 @@ package com.amap.api.maps;
 
 public class WearMapView {
     public interface OnDismissCallback {
+        void onDismiss();
     }
 }

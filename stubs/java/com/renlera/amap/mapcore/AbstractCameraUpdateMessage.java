@@ -41,26 +41,79 @@ public class AbstractCameraUpdateMessage {
     public AbstractCameraUpdateMessage() {
     }
 
+    // Moves the centre so that the P20 point p1 comes under the message's anchor (or (p2, p3)).
     public void changeCenterByAnchor(IGLMapState p0, DPoint p1) {
+        changeCenterByAnchor(p0, p1, anchorX, anchorY);
     }
 
     public void changeCenterByAnchor(IGLMapState p0, DPoint p1, int p2, int p3) {
+        Point anchor = getAnchorGeoPoint(p0, p2, p3);
+        DPoint c = p0.getMapGeoCenter();
+        p0.setMapGeoCenter(c.x + p1.x - anchor.x, c.y + p1.y - anchor.y);
     }
 
+    // Works out the state this message leads to and has the engine animate towards it.
     public void generateMapAnimation(IGLMapEngine p0) {
+        IGLMapState s = p0.getNewMapState(1);
+        runCameraUpdate(s);
+        DPoint c = s.getMapGeoCenter();
+        p0.addGroupAnimation(1, (int) mDuration, s.getMapZoomer(), (int) s.getMapAngle(), (int) s.getCameraDegree(),
+                (int) c.x, (int) c.y, mCallback);
     }
 
+    // The P20 point under the screen point (p1, p2).
     public Point getAnchorGeoPoint(IGLMapState p0, int p1, int p2) {
-        return null;
+        Point p = new Point();
+        p0.screenToP20Point(p1, p2, p);
+        return p;
     }
 
+    // Applies the change nowType names; a zoom with isUseAnchor keeps the point under the anchor.
     public void normalChange(IGLMapState p0) {
+        Point anchor = isUseAnchor ? getAnchorGeoPoint(p0, anchorX, anchorY) : null;
+        switch (nowType) {
+            case zoomIn -> p0.setMapZoomer(p0.getMapZoomer() + 1);
+            case zoomOut -> p0.setMapZoomer(p0.getMapZoomer() - 1);
+            case zoomBy -> p0.setMapZoomer(p0.getMapZoomer() + amount);
+            case zoomTo -> p0.setMapZoomer(zoom);
+            case changeTilt -> p0.setCameraDegree(tilt);
+            case changeBearing -> p0.setMapAngle(bearing);
+            case changeCenter -> p0.setMapGeoCenter(geoPoint.x, geoPoint.y);
+            case changeBearingGeoCenter -> {
+                p0.setMapAngle(bearing);
+                p0.setMapGeoCenter(geoPoint.x, geoPoint.y);
+            }
+            case changeGeoCenterZoom, changeGeoCenterZoomTiltBearing -> {
+                p0.setMapZoomer(zoom);
+                p0.setMapGeoCenter(geoPoint.x, geoPoint.y);
+                if (nowType == Type.changeGeoCenterZoomTiltBearing) {
+                    p0.setCameraDegree(tilt);
+                    p0.setMapAngle(bearing);
+                }
+            }
+            case scrollBy -> {
+                Point from = getAnchorGeoPoint(p0, 0, 0), to = getAnchorGeoPoint(p0, (int) xPixel, (int) yPixel);
+                DPoint c = p0.getMapGeoCenter();
+                p0.setMapGeoCenter(c.x + to.x - from.x, c.y + to.y - from.y);
+            }
+            default -> {
+            }
+        }
+        if (anchor != null && nowType.name().startsWith("zoom"))
+            changeCenterByAnchor(p0, new DPoint(anchor.x, anchor.y));
+        p0.recalculate();
+        isChangeFinished = true;
     }
 
+    // Folds a later message of the same kind into this one: the steps add up.
     public void mergeCameraUpdateDelegate(AbstractCameraUpdateMessage p0) {
+        amount += p0.amount;
+        xPixel += p0.xPixel;
+        yPixel += p0.yPixel;
     }
 
     public void runCameraUpdate(IGLMapState p0) {
+        normalChange(p0);
     }
 
     public enum Type {

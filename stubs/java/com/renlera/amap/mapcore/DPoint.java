@@ -9,16 +9,19 @@ public class DPoint {
     }
 
     public DPoint(double p0, double p1) {
+        x = p0;
+        y = p1;
     }
 
     public static DPoint obtain() {
-        return null;
+        return new DPoint();
     }
 
     public static DPoint obtain(double p0, double p1) {
-        return null;
+        return new DPoint(p0, p1);
     }
 
     public void recycle() {
+        x = y = 0;
     }
 }

@@ -2,4 +2,9 @@
 package com.amap.api.maps.model;
 
 public class Arc {
+    private final ArcOptions options;
+
+    public Arc(ArcOptions p0) {
+        options = p0;
+    }
 }

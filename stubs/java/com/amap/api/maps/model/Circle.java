@@ -2,4 +2,9 @@
 package com.amap.api.maps.model;
 
 public class Circle {
+    private final CircleOptions options;
+
+    public Circle(CircleOptions p0) {
+        options = p0;
+    }
 }

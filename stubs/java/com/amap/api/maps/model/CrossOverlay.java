@@ -2,6 +2,12 @@
 package com.amap.api.maps.model;
 
 public class CrossOverlay {
+    private final CrossOverlayOptions options;
+
+    public CrossOverlay(CrossOverlayOptions p0) {
+        options = p0;
+    }
+
     public interface GenerateCrossImageListener {
     }
 

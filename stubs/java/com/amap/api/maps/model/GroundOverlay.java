@@ -2,4 +2,9 @@
 package com.amap.api.maps.model;
 
 public class GroundOverlay {
+    private final GroundOverlayOptions options;
+
+    public GroundOverlay(GroundOverlayOptions p0) {
+        options = p0;
+    }
 }

@@ -2,4 +2,9 @@
 package com.amap.api.maps.model;
 
 public class Marker {
+    private final MarkerOptions options;
+
+    public Marker(MarkerOptions p0) {
+        options = p0;
+    }
 }

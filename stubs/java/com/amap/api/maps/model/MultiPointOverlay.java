@@ -2,4 +2,9 @@
 package com.amap.api.maps.model;
 
 public class MultiPointOverlay {
+    private final MultiPointOverlayOptions options;
+
+    public MultiPointOverlay(MultiPointOverlayOptions p0) {
+        options = p0;
+    }
 }

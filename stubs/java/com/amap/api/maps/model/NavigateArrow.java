@@ -2,4 +2,9 @@
 package com.amap.api.maps.model;
 
 public class NavigateArrow {
+    private final NavigateArrowOptions options;
+
+    public NavigateArrow(NavigateArrowOptions p0) {
+        options = p0;
+    }
 }

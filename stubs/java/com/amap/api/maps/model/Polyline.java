@@ -2,4 +2,9 @@
 package com.amap.api.maps.model;
 
 public class Polyline {
+    private final PolylineOptions options;
+
+    public Polyline(PolylineOptions p0) {
+        options = p0;
+    }
 }

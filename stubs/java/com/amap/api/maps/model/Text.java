@@ -2,4 +2,9 @@
 package com.amap.api.maps.model;
 
 public class Text {
+    private final TextOptions options;
+
+    public Text(TextOptions p0) {
+        options = p0;
+    }
 }

@@ -2,4 +2,9 @@
 package com.amap.api.maps.model;
 
 public class TileOverlay {
+    private final TileOverlayOptions options;
+
+    public TileOverlay(TileOverlayOptions p0) {
+        options = p0;
+    }
 }

@@ -7,11 +7,12 @@ import java.util.ArrayList;
 
 public class OfflineMapProvince extends Province {
     public static Parcelable.Creator CREATOR;
-    private ArrayList cityList;
+    private ArrayList cityList = new ArrayList();
     private long size;
     private int state;
     private String url;
     private String version;
+    private int completeCode;
 
     public OfflineMapProvince() {
     }
@@ -29,7 +30,11 @@ public class OfflineMapProvince extends Province {
     }
 
     public ArrayList getDownloadedCityList() {
-        return null;
+        ArrayList<OfflineMapCity> downloaded = new ArrayList<>();
+        for (Object city : cityList)
+            if (((OfflineMapCity) city).getState() == OfflineMapStatus.SUCCESS)
+                downloaded.add((OfflineMapCity) city);
+        return downloaded;
     }
 
     public long getSize() {
@@ -65,9 +70,10 @@ public class OfflineMapProvince extends Province {
     }
 
     public int getcompleteCode() {
-        return 0;
+        return completeCode;
     }
 
     public void setCompleteCode(int p0) {
+        this.completeCode = p0;
     }
 }

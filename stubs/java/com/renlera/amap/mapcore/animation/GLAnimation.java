@@ -19,8 +19,13 @@ public class GLAnimation implements Cloneable {
     private int repeatCount;
     private int repeatMode;
     private long startOffset;
-    private long startTime;
+    private long startTime = -1;
     private int zAdjustment;
+    private float scaleFactor = 1;
+    private boolean initialized, cycleFlip;
+    private int repeated;
+    boolean started, ended;
+    Animation.AnimationListener listener;
 
     public GLAnimation() {
     }
@@ -78,11 +83,11 @@ public class GLAnimation implements Cloneable {
     }
 
     public boolean hasEnded() {
-        return false;
+        return ended;
     }
 
     public boolean hasStarted() {
-        return false;
+        return started;
     }
 
     public Interpolator getInterpolator() {
@@ -94,7 +99,7 @@ public class GLAnimation implements Cloneable {
     }
 
     public boolean isInitialized() {
-        return false;
+        return initialized;
     }
 
     public int getRepeatCount() {
@@ -114,7 +119,7 @@ public class GLAnimation implements Cloneable {
     }
 
     public float getScaleFactor() {
-        return 0;
+        return scaleFactor;
     }
 
     public long getStartOffset() {
@@ -144,18 +149,42 @@ public class GLAnimation implements Cloneable {
     public void applyTransformation(float p0, GLTransformation p1) {
     }
 
+    // Ends the animation now; no further transformation is applied.
     public void cancel() {
+        fireEnd();
+        ended = true;
     }
 
     public GLAnimation clone() {
-        return this;
+        try {
+            return (GLAnimation) super.clone();
+        } catch (CloneNotSupportedException e) {
+            throw new AssertionError(e);
+        }
     }
 
     public long computeDurationHint() {
-        return 0;
+        return repeatCount < 0 ? -1 : (startOffset + duration) * (repeatCount + 1);
     }
 
     public void detach() {
+        fireEnd();
+    }
+
+    void fireStart() {
+        if (!started) {
+            started = true;
+            if (listener != null)
+                listener.onAnimationStart();
+        }
+    }
+
+    void fireEnd() {
+        if (started && !ended) {
+            ended = true;
+            if (listener != null)
+                listener.onAnimationEnd();
+        }
     }
 
     public void ensureInterpolator() {
@@ -164,34 +193,72 @@ public class GLAnimation implements Cloneable {
     public void getInvalidateRegion(int p0, int p1, int p2, int p3, RectF p4, Transformation p5) {
     }
 
+    // Applies the animation at time p0: the time is normalised by start, offset and duration, kept
+    // within [0, 1] unless fill is enabled (then fillBefore/fillAfter decide whether it applies),
+    // and run backwards on every other repeat in REVERSE mode. Returns whether more is to come.
     public boolean getTransformation(long p0, GLTransformation p1) {
-        return false;
+        if (ended)
+            return false;
+        if (startTime == -1)
+            startTime = p0;
+        long begin = startTime + startOffset;
+        float t = duration != 0 ? (float) (p0 - begin) / duration : p0 < begin ? 0 : 1;
+        boolean expired = t >= 1;
+        if (!fillEnabled)
+            t = Math.max(Math.min(t, 1), 0);
+        if ((t >= 0 || fillBefore) && (t <= 1 || fillAfter)) {
+            fireStart();
+            t = Math.max(Math.min(t, 1), 0);
+            applyTransformation(cycleFlip ? 1 - t : t, p1);
+        }
+        if (!expired)
+            return true;
+        if (repeated == repeatCount) {
+            fireEnd();
+            return false;
+        }
+        if (repeatCount > 0)
+            repeated++;
+        if (repeatMode == 2)
+            cycleFlip = !cycleFlip;
+        startTime = -1;
+        return true;
     }
 
     public boolean getTransformation(long p0, GLTransformation p1, float p2) {
-        return false;
+        scaleFactor = p2;
+        return getTransformation(p0, p1);
     }
 
     public void initialize() {
+        initialized = true;
     }
 
     public void initializeInvalidateRegion(int p0, int p1, int p2, int p3) {
     }
 
     public void reset() {
+        started = ended = initialized = cycleFlip = false;
+        repeated = 0;
     }
 
+    // The size of p1 in absolute terms (0), of the object's size p2 (1) or of its parent's p3 (2).
     public float resolveSize(int p0, float p1, int p2, int p3) {
-        return 0;
+        return p0 == 1 ? p1 * p2 : p0 == 2 ? p1 * p3 : p1;
     }
 
     public void restrictDuration(long p0) {
+        startOffset = Math.min(startOffset, p0);
+        duration = Math.min(duration, p0 - startOffset);
     }
 
     public void scaleCurrentDuration(float p0) {
+        duration = (long) (duration * p0);
+        startOffset = (long) (startOffset * p0);
     }
 
     public void setAnimationListener(Animation.AnimationListener p0) {
+        listener = p0;
     }
 
     public void setInterpolator(Context p0, int p1) {
@@ -201,16 +268,18 @@ public class GLAnimation implements Cloneable {
     }
 
     public void start() {
+        startTime = -1;
     }
 
     public void startNow() {
+        startTime = System.currentTimeMillis();
     }
 
     public boolean willChangeBounds() {
-        return false;
+        return true;
     }
 
     public boolean willChangeTransformationMatrix() {
-        return false;
+        return true;
     }
 }

@@ -10,8 +10,12 @@ public class GLTransformation {
     public double y;
 
     public GLTransformation() {
+        clear();
     }
 
+    // Back to no change: opaque, unscaled, unturned, unmoved.
     public void clear() {
+        alpha = scaleX = scaleY = 1;
+        rotate = x = y = 0;
     }
 }

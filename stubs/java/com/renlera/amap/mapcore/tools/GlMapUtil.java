@@ -12,7 +12,7 @@ public class GlMapUtil {
     }
 
     public static int dipToPixel(Context p0, int p1) {
-        return 0;
+        return (int) (p1 * p0.getResources().getDisplayMetrics().density + 0.5f);
     }
 
     public static String getAppVersionName(Context p0) {
@@ -23,11 +23,12 @@ public class GlMapUtil {
         return null;
     }
 
+    // Whether every character of p0 is ASCII.
     public static boolean isAssic(String p0) {
-        return false;
+        return p0.chars().allMatch(c -> c < 128);
     }
 
     public static int spToPixel(Context p0, int p1) {
-        return 0;
+        return (int) (p1 * p0.getResources().getDisplayMetrics().scaledDensity + 0.5f);
     }
 }

@@ -4,6 +4,7 @@ package com.renlera.base.amap.mapcore;
 import android.graphics.Rect;
 import com.renlera.amap.mapcore.IPoint;
 
+// A screen rectangle: (left, top) to (right, bottom), y growing downwards.
 public class Rectangle {
     public float bottom;
     public FPoint[] clipMapRect;
@@ -15,10 +16,16 @@ public class Rectangle {
     public Rectangle() {
     }
 
+    // The Rect moved by (p1, p2).
     public Rectangle(Rect p0, int p1, int p2) {
+        updateRect(p0, p1, p2);
     }
 
     public Rectangle(float p0, float p1, float p2, float p3) {
+        left = p0;
+        top = p1;
+        right = p2;
+        bottom = p3;
     }
 
     public int getBeyond180Mode() {
@@ -26,37 +33,41 @@ public class Rectangle {
     }
 
     public Rect getRect() {
-        return null;
+        return new Rect((int) left, (int) top, (int) right, (int) bottom);
     }
 
     public boolean contains(Rect p0) {
-        return false;
+        return left <= p0.left && top <= p0.top && p0.right <= right && p0.bottom <= bottom;
     }
 
     public boolean contains(IPoint p0) {
-        return false;
+        return (Object) p0 instanceof android.graphics.Point p && contains(p.x, p.y);
     }
 
     public boolean contains(int p0, int p1) {
-        return false;
+        return left <= p0 && p0 <= right && top <= p1 && p1 <= bottom;
     }
 
     public FPoint[] getClipMapRect() {
-        return null;
+        return clipMapRect;
     }
 
     public IPoint[] getClipRect() {
-        return null;
+        return clipRect;
     }
 
     public boolean isOverlap(Rect p0) {
-        return false;
+        return isOverlap(p0.left, p0.top, p0.right, p0.bottom);
     }
 
     public boolean isOverlap(int p0, int p1, int p2, int p3) {
-        return false;
+        return p0 <= right && left <= p2 && p1 <= bottom && top <= p3;
     }
 
     public void updateRect(Rect p0, int p1, int p2) {
+        left = p0.left + p1;
+        top = p0.top + p2;
+        right = p0.right + p1;
+        bottom = p0.bottom + p2;
     }
 }

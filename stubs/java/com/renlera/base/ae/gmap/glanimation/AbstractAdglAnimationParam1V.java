@@ -9,7 +9,7 @@ public class AbstractAdglAnimationParam1V extends AbstractAdglAnimationParam {
     }
 
     public float getCurValue() {
-        return 0;
+        return fromValue + (toValue - fromValue) * mult;
     }
 
     public float getFromValue() {
@@ -18,6 +18,8 @@ public class AbstractAdglAnimationParam1V extends AbstractAdglAnimationParam {
 
     public void setFromValue(float p0) {
         this.fromValue = p0;
+        hasFromValue = true;
+        hasCheckedParam = false;
     }
 
     public float getToValue() {
@@ -26,8 +28,12 @@ public class AbstractAdglAnimationParam1V extends AbstractAdglAnimationParam {
 
     public void setToValue(float p0) {
         this.toValue = p0;
+        hasToValue = true;
+        hasCheckedParam = false;
     }
 
     public void checkParam() {
+        super.checkParam();
+        needToCalculate &= fromValue != toValue;
     }
 }

@@ -2,39 +2,51 @@
 package com.renlera.base.ae.gmap.glanimation;
 
 public class AbstractAdglAnimationParam2V extends AbstractAdglAnimationParam {
+    private double fromX, fromY, toX, toY;
+
     public AbstractAdglAnimationParam2V() {
     }
 
     public double getCurXValue() {
-        return 0;
+        return fromX + (toX - fromX) * mult;
     }
 
     public double getCurYValue() {
-        return 0;
+        return fromY + (toY - fromY) * mult;
     }
 
     public double getFromXValue() {
-        return 0;
+        return fromX;
     }
 
     public double getFromYValue() {
-        return 0;
+        return fromY;
     }
 
     public double getToXValue() {
-        return 0;
+        return toX;
     }
 
     public double getToYValue() {
-        return 0;
+        return toY;
     }
 
     public void checkParam() {
+        super.checkParam();
+        needToCalculate &= fromX != toX || fromY != toY;
     }
 
     public void setFromValue(double p0, double p1) {
+        fromX = p0;
+        fromY = p1;
+        hasFromValue = true;
+        hasCheckedParam = false;
     }
 
     public void setToValue(double p0, double p1) {
+        toX = p0;
+        toY = p1;
+        hasToValue = true;
+        hasCheckedParam = false;
     }
 }

@@ -7,28 +7,43 @@ import com.amap.api.maps.model.LatLng;
 import com.amap.api.maps.model.animation.Animation;
 import com.renlera.amap.mapcore.IPoint;
 import com.renlera.base.amap.mapcore.FPoint;
+import java.util.concurrent.atomic.AtomicInteger;
 
+// A point overlay at position, width x height pixels, with an info window offset from it.
 public class BaseOverlayImp implements InfoWindowCalculate {
+    private static final AtomicInteger serial = new AtomicInteger();
+    private final String id = "Overlay" + serial.getAndIncrement();
     private Object object;
     private LatLng position;
     private float rotateAngle;
     private String snippet;
     private String title;
-    private boolean visible;
+    private boolean visible = true;
+    private boolean destroyed;
+    private boolean draggable;
+    private boolean infoWindowEnable = true;
+    private boolean infoWindowShown;
+    private int infoWindowOffsetX, infoWindowOffsetY;
+    private int width, height;
+    private IPoint geoPoint;
+    private Animation animation;
 
     public BaseOverlayImp() {
     }
 
     public boolean isDraggable() {
-        return false;
+        return draggable;
     }
 
+    // Whether the info window, shown above the overlay, has to turn over below it: when the
+    // overlay is rotated upside down.
     public boolean isInfoWindowAutoOverturn() {
-        return false;
+        float angle = ((rotateAngle % 360) + 360) % 360;
+        return infoWindowShown && angle > 90 && angle < 270;
     }
 
     public String getId() {
-        return null;
+        return id;
     }
 
     public Object getObject() {
@@ -80,20 +95,40 @@ public class BaseOverlayImp implements InfoWindowCalculate {
     }
 
     public void destroy() {
+        destroyed = true;
+        infoWindowShown = false;
     }
 
+    // Whether there was anything to remove.
     public boolean remove() {
-        return false;
+        boolean was = !destroyed;
+        destroy();
+        return was;
     }
 
     public void setAnimation(Animation p0) {
+        animation = p0;
     }
 
     public void setGeoPoint(IPoint p0) {
+        geoPoint = p0;
+    }
+
+    public boolean checkInBounds() {
+        return visible && !destroyed && position != null;
+    }
+
+    public void setInfoWindowOffset(int p0, int p1) {
+        infoWindowOffsetX = p0;
+        infoWindowOffsetY = p1;
+    }
+
+    public void setInfoWindowShown(boolean p0) {
+        infoWindowShown = p0 && infoWindowEnable && !destroyed;
     }
 
     public IPoint getAnchor() {
-        return null;
+        return geoPoint;
     }
 
     public BitmapDescriptor getBitmapDescriptor() {
@@ -105,64 +140,56 @@ public class BaseOverlayImp implements InfoWindowCalculate {
     }
 
     public int getHeight() {
-        return 0;
+        return height;
     }
 
     public int getInfoWindowOffsetX() {
-        return 0;
+        return infoWindowOffsetX;
     }
 
     public int getInfoWindowOffsetY() {
-        return 0;
+        return infoWindowOffsetY;
     }
 
     public boolean isContains() {
-        return false;
+        return checkInBounds();
     }
 
     public boolean isDestory() {
-        return false;
+        return destroyed;
     }
 
     public boolean isInfoWindowEnable() {
-        return false;
+        return infoWindowEnable;
     }
 
     public boolean isViewMode() {
         return false;
     }
 
+    // The offset from the overlay's anchor: the window sits on the overlay's top edge, or on its
+    // bottom edge when turned over.
     public int getRealInfoWindowOffsetX() {
-        return 0;
+        return infoWindowOffsetX;
     }
 
     public int getRealInfoWindowOffsetY() {
-        return 0;
+        return isInfoWindowAutoOverturn() ? height - infoWindowOffsetY : infoWindowOffsetY - height;
     }
 
     public LatLng getRealPosition() {
-        return null;
+        return position;
     }
 
     public Rect getRect() {
-        return null;
+        return new Rect(-width / 2, -height, width - width / 2, 0);
     }
 
     public IPoint getScreenPosition() {
-        return null;
+        return geoPoint;
     }
 
     public int getWidth() {
-        return 0;
-    }
-
-    public boolean checkInBounds() {
-        return false;
-    }
-
-    public void setInfoWindowOffset(int p0, int p1) {
-    }
-
-    public void setInfoWindowShown(boolean p0) {
+        return width;
     }
 }
