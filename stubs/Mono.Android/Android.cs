@@ -143,9 +143,41 @@ namespace Android.Views {
 
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw=true)]
 	public sealed class MotionEvent : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/MotionEvent", typeof (MotionEvent));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
 		internal MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public static unsafe MotionEvent? Obtain (long downTime, long eventTime, [GeneratedEnum] MotionEventActions action, float x, float y, [GeneratedEnum] MetaKeyStates metaState)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [6];
+			__args [0] = new JniArgumentValue (downTime);
+			__args [1] = new JniArgumentValue (eventTime);
+			__args [2] = new JniArgumentValue ((int) action);
+			__args [3] = new JniArgumentValue (x);
+			__args [4] = new JniArgumentValue (y);
+			__args [5] = new JniArgumentValue ((int) metaState);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("obtain.(JJIFFI)Landroid/view/MotionEvent;", __args);
+			return GetObject<MotionEvent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public enum MotionEventActions {
+		Down = 0,
+		Up = 1,
+		Move = 2,
+	}
+
+	[Flags]
+	public enum MetaKeyStates {
+		None = 0,
 	}
 
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw=true)]

@@ -85,6 +85,14 @@ namespace Java.Lang {
 	public interface IIterable : IJavaObject, IJavaPeerable {
 	}
 
+	// A Java Iterable (e.g. a list from JavaList.ToLocalJniHandle) as GetObject<IIterable> gives it.
+	[Register ("java/lang/Iterable", DoNotGenerateAcw=true)]
+	internal class IIterableInvoker : Object, IIterable {
+		public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+
 	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
 	public interface ICloneable : IJavaObject, IJavaPeerable {
 	}

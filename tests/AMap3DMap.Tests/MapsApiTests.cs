@@ -81,6 +81,14 @@ namespace AMap3DMap.Tests {
 			var openGL = projection.ToOpenGLLocation (east);
 			Assert.Equal ((onMap.X, onMap.Y), (openGL.X, openGL.Y));
 			Assert.Equal (projection.ToOpenGLWidth (100), onMap.X, 0);
+
+			map.ChangeSurface (null, 1024, 512);
+			var bounds = projection.GetMapBounds (camera.Target, camera.Zoom);
+			Assert.Equal (bounds.Northeast.Latitude, projection.VisibleRegion.LatLngBounds.Northeast.Latitude, 6);
+			Assert.True (bounds.Southwest.Longitude < camera.Target.Longitude && camera.Target.Longitude < bounds.Northeast.Longitude);
+			var tiles = projection.FromBoundsToTile (bounds, (int) camera.Zoom, 256);
+			Assert.InRange (tiles.Maxx - tiles.Minx, 3, 4);
+			Assert.Equal (camera.Zoom, projection.CameraInfo.GetZ ());
 		}
 
 		// J4

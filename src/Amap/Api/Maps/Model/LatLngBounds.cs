@@ -24,6 +24,20 @@ namespace Com.Amap.Api.Maps.Model {
 			get { return _members.ManagedPeerType; }
 		}
 
+		[Register ("northeast")]
+		public global::Com.Amap.Api.Maps.Model.LatLng? Northeast {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.LatLng> (_members.InstanceFields.GetObjectValue ("northeast.Lcom/amap/api/maps/model/LatLng;", this).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		[Register ("southwest")]
+		public global::Com.Amap.Api.Maps.Model.LatLng? Southwest {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.LatLng> (_members.InstanceFields.GetObjectValue ("southwest.Lcom/amap/api/maps/model/LatLng;", this).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		internal LatLngBounds (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

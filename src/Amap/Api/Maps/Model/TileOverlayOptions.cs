@@ -38,5 +38,22 @@ namespace Com.Amap.Api.Maps.Model {
 			SetHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
+
+		[Register (".ctor", "(Lcom/amap/api/maps/model/TileProvider;)V", "")]
+		public unsafe TileOverlayOptions (ITileProvider p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				JniObjectReference __result = _members.InstanceMethods.StartCreateInstance ("(Lcom/amap/api/maps/model/TileProvider;)V", GetType (), __args);
+				SetHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/amap/api/maps/model/TileProvider;)V", this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
 	}
 }

@@ -24,6 +24,20 @@ namespace Com.Amap.Api.Maps.Model {
 			get { return _members.ManagedPeerType; }
 		}
 
+		[Register ("maxx")]
+		public int Maxx {
+			get {
+				return _members.InstanceFields.GetInt32Value ("maxx.I", this);
+			}
+		}
+
+		[Register ("minx")]
+		public int Minx {
+			get {
+				return _members.InstanceFields.GetInt32Value ("minx.I", this);
+			}
+		}
+
 		internal TileProjection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

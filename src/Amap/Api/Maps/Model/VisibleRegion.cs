@@ -24,6 +24,13 @@ namespace Com.Amap.Api.Maps.Model {
 			get { return _members.ManagedPeerType; }
 		}
 
+		[Register ("latLngBounds")]
+		public global::Com.Amap.Api.Maps.Model.LatLngBounds? LatLngBounds {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.LatLngBounds> (_members.InstanceFields.GetObjectValue ("latLngBounds.Lcom/amap/api/maps/model/LatLngBounds;", this).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		internal VisibleRegion (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

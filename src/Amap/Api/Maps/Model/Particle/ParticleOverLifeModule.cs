@@ -28,5 +28,16 @@ namespace Com.Amap.Api.Maps.Model.Particle {
 		protected ParticleOverLifeModule (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe ParticleOverLifeModule () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JniObjectReference __result = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 }

@@ -4,7 +4,12 @@ package com.amap.api.maps.model;
 import com.amap.api.maps.model.animation.Animation;
 import com.renlera.amap.mapcore.IPoint;
 
+// A point overlay named by a serial number; an animation starts once one is set.
 public class BasePointOverlay {
+    private static int serial;
+    private final String id = "BasePointOverlay" + ++serial;
+    private Animation animation;
+    private IPoint geoPoint;
     private Object object;
     private LatLng position;
     private float rotateAngle;
@@ -16,7 +21,7 @@ public class BasePointOverlay {
     }
 
     public String getId() {
-        return null;
+        return id;
     }
 
     public Object getObject() {
@@ -74,15 +79,17 @@ public class BasePointOverlay {
     }
 
     public void setAnimation(Animation p0) {
+        animation = p0;
     }
 
     public void setGeoPoint(IPoint p0) {
+        geoPoint = p0;
     }
 
     public void showInfoWindow() {
     }
 
     public boolean startAnimation() {
-        return false;
+        return animation != null;
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the map library's class com.amap.api.maps.model.BuildingOverlayOptions.
 package com.amap.api.maps.model;
 
+import java.util.ArrayList;
 import java.util.List;
 
 public class BuildingOverlayOptions extends BaseOptions {
@@ -8,7 +9,7 @@ public class BuildingOverlayOptions extends BaseOptions {
     private float zIndex;
     private int buildingHeight;
     private int buildingHeightScale;
-    private List buildingLatlngs;
+    private List buildingLatlngs = new ArrayList();
     private int buildingSideColor;
     private int buildingTopColor;
 
@@ -51,8 +52,15 @@ public class BuildingOverlayOptions extends BaseOptions {
         this.zIndex = p0;
     }
 
+    // The LatLngs in map points (2^28 per 360 degrees from longitude -180 and latitude 90), x then y.
     public int[] getPoints() {
-        return null;
+        int[] points = new int[buildingLatlngs.size() * 2];
+        for (int i = 0; i < buildingLatlngs.size(); i++) {
+            LatLng p = (LatLng) buildingLatlngs.get(i);
+            points[2 * i] = (int) ((p.longitude + 180) * (1 << 28) / 360);
+            points[2 * i + 1] = (int) ((90 - p.latitude) * (1 << 28) / 360);
+        }
+        return points;
     }
 
     public BuildingOverlayOptions setBuildingHeight(int p0) {

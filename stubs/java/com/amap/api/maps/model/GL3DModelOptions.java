@@ -6,6 +6,10 @@ import java.util.List;
 public class GL3DModelOptions {
     private float angle;
     private int modelFixedLength;
+    private BitmapDescriptor bitmapDescriptor;
+    private LatLng latLng;
+    private List textrue;
+    private List vertext;
 
     public GL3DModelOptions() {
     }
@@ -15,11 +19,11 @@ public class GL3DModelOptions {
     }
 
     public BitmapDescriptor getBitmapDescriptor() {
-        return null;
+        return bitmapDescriptor;
     }
 
     public LatLng getLatLng() {
-        return null;
+        return latLng;
     }
 
     public int getModelFixedLength() {
@@ -27,11 +31,11 @@ public class GL3DModelOptions {
     }
 
     public List getTextrue() {
-        return null;
+        return textrue;
     }
 
     public List getVertext() {
-        return null;
+        return vertext;
     }
 
     public GL3DModelOptions angle(float p0) {
@@ -40,6 +44,7 @@ public class GL3DModelOptions {
     }
 
     public GL3DModelOptions position(LatLng p0) {
+        this.latLng = p0;
         return this;
     }
 
@@ -49,10 +54,14 @@ public class GL3DModelOptions {
     }
 
     public GL3DModelOptions textureDrawable(BitmapDescriptor p0) {
+        this.bitmapDescriptor = p0;
         return this;
     }
 
+    // Vertices, then texture coordinates.
     public GL3DModelOptions vertexData(List p0, List p1) {
+        this.vertext = p0;
+        this.textrue = p1;
         return this;
     }
 }

@@ -2,7 +2,12 @@
 package com.amap.api.maps.model;
 
 public class Gradient {
+    private final int[] colors;
+    private final float[] startPoints;
+
     public Gradient(int[] p0, float[] p1) {
+        colors = p0;
+        startPoints = p1;
     }
 
     public boolean isAvailable() {
@@ -14,10 +19,10 @@ public class Gradient {
     }
 
     public int[] getColors() {
-        return null;
+        return colors;
     }
 
     public float[] getStartPoints() {
-        return null;
+        return startPoints;
     }
 }

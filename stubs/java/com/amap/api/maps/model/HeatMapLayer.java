@@ -3,46 +3,47 @@ package com.amap.api.maps.model;
 
 import com.renlera.amap.mapcore.interfaces.IHeatMapLayer;
 
+// Forwards to the map's layer.
 public class HeatMapLayer extends BaseOverlay {
-    private HeatMapLayerOptions options;
-    private boolean visible;
-    private float zIndex;
+    private final IHeatMapLayer layer;
 
     public HeatMapLayer(IHeatMapLayer p0) {
+        layer = p0;
     }
 
     public String getId() {
-        return null;
+        return layer.getId();
     }
 
     public HeatMapLayerOptions getOptions() {
-        return options;
+        return layer.getOptions();
     }
 
     public void setOptions(HeatMapLayerOptions p0) {
-        this.options = p0;
+        layer.setOptions(p0);
     }
 
     public boolean isVisible() {
-        return visible;
+        return layer.isVisible();
     }
 
     public void setVisible(boolean p0) {
-        this.visible = p0;
+        layer.setVisible(p0);
     }
 
     public float getZIndex() {
-        return zIndex;
+        return layer.getZIndex();
     }
 
     public void setZIndex(float p0) {
-        this.zIndex = p0;
+        layer.setZIndex(p0);
     }
 
     public void destroy() {
+        layer.destroy();
     }
 
     public HeatMapItem getHeatMapItem(LatLng p0) {
-        return null;
+        return layer.getHeatMapItem(p0);
     }
 }

@@ -1,20 +1,24 @@
 // Stand-in for the map library's class com.amap.api.maps.model.HeatMapLayerOptions.
 package com.amap.api.maps.model;
 
+import java.util.ArrayList;
 import java.util.Collection;
+import java.util.List;
 
 public class HeatMapLayerOptions extends BaseOptions {
-    public static Gradient DEFAULT_GRADIENT;
+    // Green at a fifth of the intensity range, rising to red at its top.
+    public static Gradient DEFAULT_GRADIENT = new Gradient(new int[] {0xFF66E100, 0xFFFF0000}, new float[] {0.2f, 1f});
+    // By default: DEFAULT_OPACITY, DEFAULT_RADIUS, DEFAULT_GRADIENT, visible.
     private Collection data;
     private float gap;
-    private Gradient gradient;
+    private Gradient gradient = DEFAULT_GRADIENT;
     private double maxIntensity;
     private float maxZoom;
     private float minZoom;
-    private float opacity;
-    private float size;
+    private float opacity = 0.6f;
+    private float size = 12;
     private int type;
-    private boolean visible;
+    private boolean visible = true;
     private float zIndex;
 
     public HeatMapLayerOptions() {
@@ -64,8 +68,12 @@ public class HeatMapLayerOptions extends BaseOptions {
         return zIndex;
     }
 
+    // Each point becomes a WeightedLatLng of the default intensity.
     public HeatMapLayerOptions data(Collection p0) {
-        this.data = p0;
+        List<WeightedLatLng> weighted = new ArrayList<>();
+        for (Object latLng : p0)
+            weighted.add(new WeightedLatLng((LatLng) latLng));
+        this.data = weighted;
         return this;
     }
 
@@ -115,6 +123,7 @@ public class HeatMapLayerOptions extends BaseOptions {
     }
 
     public HeatMapLayerOptions weightedData(Collection p0) {
+        this.data = p0;
         return this;
     }
 

@@ -3,8 +3,11 @@ package com.amap.api.maps.model;
 
 import android.os.Parcel;
 import android.os.Parcelable;
+import java.util.ArrayList;
+import java.util.Arrays;
 import java.util.List;
 
+@SuppressWarnings("unchecked")
 public class PolylineOptions extends BaseOptions implements Parcelable {
     public static PolylineOptionsCreator CREATOR;
     private boolean aboveMaskLayer;
@@ -13,7 +16,7 @@ public class PolylineOptions extends BaseOptions implements Parcelable {
     private boolean geodesic;
     private PolylineOptions.LineCapType lineCapType;
     private PolylineOptions.LineJoinType lineJoinType;
-    private List points;
+    private List points = new ArrayList();
     private BitmapDescriptor customTexture;
     private List customTextureIndex;
     private List customTextureList;
@@ -25,7 +28,11 @@ public class PolylineOptions extends BaseOptions implements Parcelable {
     private boolean useTexture;
     private float transparency;
     private boolean useGradient;
-    private boolean visible;
+    private boolean visible = true;
+    private int eraseColor;
+    private BitmapDescriptor eraseTexture;
+    private boolean eraseVisible, showPolylineRangeEnable;
+    private float polylineShownRangeBegin, polylineShownRangeEnd, shownRangeBegin, shownRangeEnd;
     private float width;
     private float zIndex;
 
@@ -38,14 +45,18 @@ public class PolylineOptions extends BaseOptions implements Parcelable {
     }
 
     public PolylineOptions add(LatLng p0) {
+        points.add(p0);
         return this;
     }
 
     public PolylineOptions add(LatLng[] p0) {
+        points.addAll(Arrays.asList(p0));
         return this;
     }
 
     public PolylineOptions addAll(Iterable p0) {
+        for (Object p : p0)
+            points.add(p);
         return this;
     }
 
@@ -111,15 +122,15 @@ public class PolylineOptions extends BaseOptions implements Parcelable {
     }
 
     public int getEraseColor() {
-        return 0;
+        return eraseColor;
     }
 
     public BitmapDescriptor getEraseTexture() {
-        return null;
+        return eraseTexture;
     }
 
     public boolean getEraseVisible() {
-        return false;
+        return eraseVisible;
     }
 
     public float getFootPrintGap() {
@@ -143,7 +154,7 @@ public class PolylineOptions extends BaseOptions implements Parcelable {
     }
 
     public boolean isShowPolylineRangeEnable() {
-        return false;
+        return showPolylineRangeEnable;
     }
 
     public boolean isUseGradient() {
@@ -167,19 +178,19 @@ public class PolylineOptions extends BaseOptions implements Parcelable {
     }
 
     public float getPolylineShownRangeBegin() {
-        return 0;
+        return polylineShownRangeBegin;
     }
 
     public float getPolylineShownRangeEnd() {
-        return 0;
+        return polylineShownRangeEnd;
     }
 
     public float getShownRangeBegin() {
-        return 0;
+        return shownRangeBegin;
     }
 
     public float getShownRangeEnd() {
-        return 0;
+        return shownRangeEnd;
     }
 
     public float getShownRatio() {
@@ -224,10 +235,14 @@ public class PolylineOptions extends BaseOptions implements Parcelable {
     }
 
     public PolylineOptions setEraseColor(boolean p0, int p1) {
+        this.eraseVisible = p0;
+        this.eraseColor = p1;
         return this;
     }
 
     public PolylineOptions setEraseTexture(boolean p0, BitmapDescriptor p1) {
+        this.eraseVisible = p0;
+        this.eraseTexture = p1;
         return this;
     }
 
@@ -242,10 +257,14 @@ public class PolylineOptions extends BaseOptions implements Parcelable {
     }
 
     public PolylineOptions setPolylineShowRange(float p0, float p1) {
+        this.polylineShownRangeBegin = p0;
+        this.polylineShownRangeEnd = p1;
         return this;
     }
 
     public PolylineOptions setShownRange(float p0, float p1) {
+        this.shownRangeBegin = p0;
+        this.shownRangeEnd = p1;
         return this;
     }
 
@@ -260,6 +279,7 @@ public class PolylineOptions extends BaseOptions implements Parcelable {
     }
 
     public PolylineOptions showPolylineRangeEnabled(boolean p0) {
+        this.showPolylineRangeEnable = p0;
         return this;
     }
 

@@ -2,4 +2,13 @@
 package com.amap.api.maps.model;
 
 public class TileOverlayOptions {
+    final TileProvider tileProvider;
+
+    public TileOverlayOptions() {
+        this(null);
+    }
+
+    public TileOverlayOptions(TileProvider tileProvider) {
+        this.tileProvider = tileProvider;
+    }
 }

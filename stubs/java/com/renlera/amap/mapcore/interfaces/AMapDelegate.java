@@ -96,6 +96,10 @@ public class AMapDelegate implements IAMap {
     private LocationSource locationSource;
     private CustomRenderer renderer;
     private AMapGestureListener gestureListener;
+    private float touchX, touchY;
+    private long touchTime;
+    private Long lastTap;
+    private boolean moved;
 
     public AMapDelegate(Context context) {
         this.context = context;
@@ -530,6 +534,10 @@ public class AMapDelegate implements IAMap {
 
     public void drawFrame(GL10 p0) {
         frames++;
+        // Tile overlays ask their providers for the tiles this frame shows.
+        for (Object o : new ArrayList<>(overlays))
+            if (o instanceof TileOverlay)
+                ((TileOverlay) o).draw(projection, camera);
         if (renderer != null)
             renderer.onDrawFrame(p0);
     }
@@ -608,9 +616,44 @@ public class AMapDelegate implements IAMap {
         kept.put("indoorBuilding", new Pair(p0, p1));
     }
 
-    // A touch is the map's while its scroll gestures are on.
+    // A touch is the map's while its scroll gestures are on. The gesture listener hears where a touch
+    // goes down and up, each move as the distance scrolled, and an up after moves as a fling (the
+    // last move's speed, pixels a second); an up without moves is a long press when held 500 ms, a
+    // double tap when it went down within 300 ms of the last tap, else a tap.
     public boolean onTouchEvent(MotionEvent p0) {
-        return uiSettings.isScrollGesturesEnabled();
+        boolean taken = uiSettings.isScrollGesturesEnabled();
+        if (!taken || gestureListener == null)
+            return taken;
+        float x = p0.getX(), y = p0.getY();
+        long t = p0.getEventTime(), down = p0.getDownTime();
+        switch (p0.getAction()) {
+            case MotionEvent.ACTION_DOWN:
+                moved = false;
+                gestureListener.onDown(x, y);
+                break;
+            case MotionEvent.ACTION_MOVE:
+                moved = true;
+                gestureListener.onScroll(touchX - x, touchY - y);
+                break;
+            case MotionEvent.ACTION_UP:
+                gestureListener.onUp(x, y);
+                if (moved) {
+                    if (t > touchTime)
+                        gestureListener.onFling((x - touchX) * 1000 / (t - touchTime), (y - touchY) * 1000 / (t - touchTime));
+                } else if (t - down >= 500)
+                    gestureListener.onLongPress(x, y);
+                else if (lastTap != null && down - lastTap <= 300) {
+                    lastTap = null;
+                    gestureListener.onDoubleTap(x, y);
+                } else {
+                    lastTap = t;
+                    gestureListener.onSingleTap(x, y);
+                }
+        }
+        touchX = x;
+        touchY = y;
+        touchTime = t;
+        return true;
     }
 
     public void queueEvent(Runnable p0) {

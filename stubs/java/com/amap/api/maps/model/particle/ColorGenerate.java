@@ -3,15 +3,16 @@ package com.amap.api.maps.model.particle;
 
 import com.renlera.amap.mapcore.AbstractNativeInstance;
 
+// Opaque white (red, green, blue, alpha) unless a subclass says otherwise.
 public class ColorGenerate extends AbstractNativeInstance {
-    public int TYPE_DEFAULT;
-    public int TYPE_RANDOMCOLORBETWEENTWOCONSTANTS;
-    public int type;
+    public int TYPE_DEFAULT = 0;
+    public int TYPE_RANDOMCOLORBETWEENTWOCONSTANTS = 1;
+    public int type = TYPE_DEFAULT;
 
     public ColorGenerate() {
     }
 
     public float[] getColor() {
-        return null;
+        return new float[] {1, 1, 1, 1};
     }
 }

@@ -19,6 +19,8 @@ public class ParticleOverlayOptions extends BaseOptions implements Parcelable {
     private ColorGenerate particleStartColor;
     private VelocityGenerate particleStartSpeed;
     private float zIndex;
+    private boolean visible = true;
+    private int startParticleW, startParticleH;
 
     public ParticleOverlayOptions() {
     }
@@ -39,7 +41,7 @@ public class ParticleOverlayOptions extends BaseOptions implements Parcelable {
     }
 
     public boolean isVisibile() {
-        return false;
+        return visible;
     }
 
     public int getMaxParticles() {
@@ -71,7 +73,7 @@ public class ParticleOverlayOptions extends BaseOptions implements Parcelable {
     }
 
     public int getStartParticleW() {
-        return 0;
+        return startParticleW;
     }
 
     public float getZIndex() {
@@ -83,7 +85,7 @@ public class ParticleOverlayOptions extends BaseOptions implements Parcelable {
     }
 
     public int getstartParticleH() {
-        return 0;
+        return startParticleH;
     }
 
     public ParticleOverlayOptions icon(BitmapDescriptor p0) {
@@ -137,10 +139,13 @@ public class ParticleOverlayOptions extends BaseOptions implements Parcelable {
     }
 
     public ParticleOverlayOptions setStartParticleSize(int p0, int p1) {
+        this.startParticleW = p0;
+        this.startParticleH = p1;
         return this;
     }
 
     public ParticleOverlayOptions setVisible(boolean p0) {
+        this.visible = p0;
         return this;
     }
 

@@ -3,10 +3,11 @@ package com.amap.api.maps.model.particle;
 
 import com.renlera.amap.mapcore.AbstractNativeInstance;
 
+// No rotation unless a subclass says otherwise.
 public class RotationOverLife extends AbstractNativeInstance {
-    public int TYPE_CONSTANTROTATIONOVERLIFE;
-    public int TYPE_DEFAULT;
-    public int type;
+    public int TYPE_CONSTANTROTATIONOVERLIFE = 1;
+    public int TYPE_DEFAULT = 0;
+    public int type = TYPE_DEFAULT;
 
     public RotationOverLife() {
     }

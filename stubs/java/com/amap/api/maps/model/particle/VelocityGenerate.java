@@ -3,10 +3,11 @@ package com.amap.api.maps.model.particle;
 
 import com.renlera.amap.mapcore.AbstractNativeInstance;
 
+// No velocity unless a subclass says otherwise.
 public class VelocityGenerate extends AbstractNativeInstance {
-    public int TYPE_DEFAULT;
-    public int TYPE_RANDOMVELOCITYBETWEENTWOCONSTANTS;
-    public int type;
+    public int TYPE_DEFAULT = 0;
+    public int TYPE_RANDOMVELOCITYBETWEENTWOCONSTANTS = 1;
+    public int type = TYPE_DEFAULT;
 
     public VelocityGenerate() {
     }
