@@ -295,14 +295,6 @@ namespace Android.Graphics {
 		{
 		}
 
-		public unsafe PointF (float x, float y) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (x);
-			__args [1] = new JniArgumentValue (y);
-			SetHandle (_members.InstanceMethods.StartCreateInstance ("(FF)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
 		public float X {
 			get { return _members.InstanceFields.GetSingleValue ("x.F", this); }
 		}

@@ -50,8 +50,6 @@ namespace Java.Lang {
 		{
 		}
 
-		public unsafe int IntValue () => _members.InstanceMethods.InvokeAbstractInt32Method ("intValue.()I", this, null);
-
 		public unsafe float FloatValue () => _members.InstanceMethods.InvokeAbstractSingleMethod ("floatValue.()F", this, null);
 	}
 
