@@ -96,6 +96,10 @@ public class MovingPointOverlay {
                         left += metres(points.get(i), points.get(i + 1));
                     if (listener != null)
                         listener.move(left);
+                    if (index >= points.size() - 1) {
+                        mover = null;
+                        return;
+                    }
                 }
             }
         });
