@@ -7,7 +7,7 @@ import com.renlera.amap.mapcore.interfaces.IMapFragmentDelegate;
 import com.renlera.amap.mapcore.interfaces.MapFragmentDelegate;
 
 public class SupportMapFragment extends Fragment implements BaseMapView {
-    private AMapOptions options;
+    AMapOptions options;
     private IMapFragmentDelegate delegate;
     private AMap map;
 
