@@ -91,6 +91,30 @@ namespace AMap3DMap.Tests {
 			Assert.Equal (camera.Zoom, projection.CameraInfo.GetZ ());
 		}
 
+		// Screen pixels are tenths of a degree; the rest is not asked for.
+		class TenthsProjection : Java.Lang.Object, IProjection {
+			public Point ToScreenLocation (LatLng p0) => new Point ((int) Math.Round (p0.Longitude * 10), (int) Math.Round (-p0.Latitude * 10));
+			public LatLng FromScreenLocation (Point p0) => new LatLng (-p0.Y / 10.0, p0.X / 10.0);
+			public float ToMapLenWithWin (int p0) => p0 / 10f;
+			public float CalculateMapZoomer (LatLng p0, int p1) => 0;
+			public TileProjection FromBoundsToTile (LatLngBounds p0, int p1, int p2) => null;
+			public LatLngBounds GetMapBounds (LatLng p0, float p1) => null;
+			public PointF ToMapLocation (LatLng p0) => null;
+			public AMapCameraInfo CameraInfo => null;
+			public VisibleRegion VisibleRegion => null;
+		}
+
+		// J3, J21: Java forwards to an app's IProjection through IProjectionInvoker's handlers
+		[Fact]
+		public void ProjectionForwardsToTheAppProjectionItWasBuiltWith ()
+		{
+			var projection = new Projection (new TenthsProjection ());
+			var screen = projection.ToScreenLocation (new LatLng (30, 120));
+			Assert.Equal ((1200, -300), (screen.X, screen.Y));
+			Assert.Equal (30, projection.FromScreenLocation (screen).Latitude);
+			Assert.Equal (5, projection.ToOpenGLWidth (50));
+		}
+
 		// J4
 		[Fact]
 		public void InfoWindowParamsKeepTheirValuesAndTheAnimationManagerForwardsToTheApp ()
