@@ -1,9 +1,12 @@
 // The app's part: an Activity as the Context, the library initialised, a map fragment and a map view
-// created and taken through their lifecycle, and what came back from Java printed.
+// created and taken through their lifecycle, then, on the map of an app's fragment, a camera move, a
+// heat map layer and a polyline, with what came back from Java printed.
 using System;
 using Android.App;
 using Android.OS;
 using Com.Amap.Api.Maps;
+using Com.Amap.Api.Maps.Model;
+using Com.Renlera.Amap.Mapcore.Interfaces;
 
 var activity = new Activity ();
 MapsInitializer.SetApiKey ("example-key");
@@ -25,7 +28,17 @@ view.OnLowMemory ();
 view.OnDestroy ();
 view.OnSaveInstanceState (state);
 Console.WriteLine ($"after OnPause, OnLowMemory, OnDestroy: {state.GetString ("lifecycle")}");
-var core = new AppMapFragment ().Core; core.MoveCamera (new CameraUpdate (new Com.Amap.Api.Maps.Model.CameraPosition (new Com.Amap.Api.Maps.Model.LatLng (39.9, 116.4), 12, 0, 0))); Console.WriteLine ($"camera of the fragment's map: {core.CameraPosition.Target} at zoom {core.CameraPosition.Zoom}");
-var heat = core.AddHeatMapLayer (new Com.Amap.Api.Maps.Model.HeatMapLayerOptions ().InvokeData (new [] { new Com.Amap.Api.Maps.Model.LatLng (39.9, 116.4), new Com.Amap.Api.Maps.Model.LatLng (39.91, 116.41) })); Console.WriteLine ($"heat map layer with {heat.Options.Data.Count} weighted points");
-var route = new Com.Amap.Api.Maps.Model.PolylineOptions ().Add (new Com.Amap.Api.Maps.Model.LatLng (39.9, 116.4), new Com.Amap.Api.Maps.Model.LatLng (39.95, 116.45)).InvokeWidth (8); Console.WriteLine ($"{core.AddPolyline (route)} along {route.Points.Count} points");
-class AppMapFragment : MapFragment { public Com.Renlera.Amap.Mapcore.Interfaces.IAMap Core => MapFragmentDelegate.Map; }
+
+var core = new AppMapFragment ().Core;
+core.MoveCamera (new CameraUpdate (new CameraPosition (new LatLng (39.9, 116.4), 12, 0, 0)));
+Console.WriteLine ($"camera of the fragment's map: {core.CameraPosition.Target} at zoom {core.CameraPosition.Zoom}");
+
+var heat = core.AddHeatMapLayer (new HeatMapLayerOptions ().InvokeData (new [] { new LatLng (39.9, 116.4), new LatLng (39.91, 116.41) }));
+Console.WriteLine ($"heat map layer with {heat.Options.Data.Count} weighted points");
+
+var route = new PolylineOptions ().Add (new LatLng (39.9, 116.4), new LatLng (39.95, 116.45)).InvokeWidth (8);
+Console.WriteLine ($"{core.AddPolyline (route)} along {route.Points.Count} points");
+
+class AppMapFragment : MapFragment {
+	public IAMap Core => MapFragmentDelegate.Map;
+}

@@ -14,6 +14,7 @@ namespace Android.Content {
 }
 
 namespace Android.Content.Res {
+	// The namespace's one type, so that AMapNative.cs's using of it compiles.
 	[Register ("android/content/res/Resources", DoNotGenerateAcw=true)]
 	public class Resources : Java.Lang.Object {
 		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
@@ -117,8 +118,65 @@ namespace Android.OS {
 
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
 	public interface IParcelable : IJavaObject, IJavaPeerable {
+		[Register ("describeContents", "()I", "GetDescribeContentsHandler:Android.OS.IParcelableInvoker, Mono.Android")]
 		int DescribeContents ();
+
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler:Android.OS.IParcelableInvoker, Mono.Android")]
 		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
+	}
+
+	// Java calls an app's Parcelable through these handlers; managed code calls a Java Parcelable.
+	[Register ("android/os/Parcelable", DoNotGenerateAcw=true)]
+	internal unsafe class IParcelableInvoker : Java.Lang.Object, IParcelable {
+		static Delegate? cb_describeContents;
+		static Delegate? cb_writeToParcel_Landroid_os_Parcel_I;
+
+		public IParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static Delegate GetDescribeContentsHandler ()
+		{
+			if (cb_describeContents == null)
+				cb_describeContents = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_DescribeContents);
+			return cb_describeContents;
+		}
+
+		static int n_DescribeContents (IntPtr jnienv, IntPtr native__this)
+		{
+			return GetObject<IParcelable> (native__this, JniHandleOwnership.DoNotTransfer)!.DescribeContents ();
+		}
+
+		static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler ()
+		{
+			if (cb_writeToParcel_Landroid_os_Parcel_I == null)
+				cb_writeToParcel_Landroid_os_Parcel_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_WriteToParcel_Landroid_os_Parcel_I);
+			return cb_writeToParcel_Landroid_os_Parcel_I;
+		}
+
+		static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_dest, int native_flags)
+		{
+			var dest = GetObject<Parcel> (native_dest, JniHandleOwnership.DoNotTransfer)!;
+			GetObject<IParcelable> (native__this, JniHandleOwnership.DoNotTransfer)!.WriteToParcel (dest, (ParcelableWriteFlags) native_flags);
+		}
+
+		public int DescribeContents ()
+		{
+			IntPtr cls = JNIEnv.GetObjectClass (Handle);
+			int result = JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (cls, "describeContents", "()I"));
+			JNIEnv.DeleteLocalRef (cls);
+			return result;
+		}
+
+		public void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags)
+		{
+			IntPtr cls = JNIEnv.GetObjectClass (Handle);
+			JValue* args = stackalloc JValue [2];
+			args [0] = new JValue (dest);
+			args [1] = new JValue ((int) flags);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (cls, "writeToParcel", "(Landroid/os/Parcel;I)V"), args);
+			JNIEnv.DeleteLocalRef (cls);
+		}
 	}
 
 	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
@@ -224,8 +282,18 @@ namespace Android.Util {
 
 	[Register ("android/util/Pair", DoNotGenerateAcw=true)]
 	public class Pair : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/util/Pair", typeof (Pair));
+
 		protected Pair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		public Java.Lang.Object? First {
+			get { return GetObject<Java.Lang.Object> (_members.InstanceFields.GetObjectValue ("first.Ljava/lang/Object;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public Java.Lang.Object? Second {
+			get { return GetObject<Java.Lang.Object> (_members.InstanceFields.GetObjectValue ("second.Ljava/lang/Object;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 	}
 }
@@ -274,10 +342,12 @@ namespace Android.Graphics {
 
 		public int X {
 			get { return _members.InstanceFields.GetInt32Value ("x.I", this); }
+			set { _members.InstanceFields.SetValue ("x.I", this, value); }
 		}
 
 		public int Y {
 			get { return _members.InstanceFields.GetInt32Value ("y.I", this); }
+			set { _members.InstanceFields.SetValue ("y.I", this, value); }
 		}
 	}
 
@@ -412,33 +482,60 @@ namespace Android.Opengl {
 			delegate void _JniMarshal_PPLII_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2);
 			delegate void _JniMarshal_PPLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
 
-			static Delegate? cb_onDrawFrame, cb_onSurfaceChanged, cb_onSurfaceCreated;
+			static Delegate? cb_onDrawFrame;
+			static Delegate? cb_onSurfaceChanged;
+			static Delegate? cb_onSurfaceCreated;
 
 			public IRendererInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 			{
 			}
 
-			static Delegate GetOnDrawFrame_Ljavax_microedition_khronos_opengles_GL10_Handler () =>
-				cb_onDrawFrame ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDrawFrame);
+			static Delegate GetOnDrawFrame_Ljavax_microedition_khronos_opengles_GL10_Handler ()
+			{
+				if (cb_onDrawFrame == null)
+					cb_onDrawFrame = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDrawFrame);
+				return cb_onDrawFrame;
+			}
 
-			static Delegate GetOnSurfaceChanged_Ljavax_microedition_khronos_opengles_GL10_IIHandler () =>
-				cb_onSurfaceChanged ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLII_V) n_OnSurfaceChanged);
+			static Delegate GetOnSurfaceChanged_Ljavax_microedition_khronos_opengles_GL10_IIHandler ()
+			{
+				if (cb_onSurfaceChanged == null)
+					cb_onSurfaceChanged = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLII_V) n_OnSurfaceChanged);
+				return cb_onSurfaceChanged;
+			}
 
-			static Delegate GetOnSurfaceCreated_Ljavax_microedition_khronos_opengles_GL10_Ljavax_microedition_khronos_egl_EGLConfig_Handler () =>
-				cb_onSurfaceCreated ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnSurfaceCreated);
+			static Delegate GetOnSurfaceCreated_Ljavax_microedition_khronos_opengles_GL10_Ljavax_microedition_khronos_egl_EGLConfig_Handler ()
+			{
+				if (cb_onSurfaceCreated == null)
+					cb_onSurfaceCreated = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnSurfaceCreated);
+				return cb_onSurfaceCreated;
+			}
 
-			static IRenderer This (IntPtr native__this) => GetObject<IRenderer> (native__this, JniHandleOwnership.DoNotTransfer)!;
+			static IRenderer This (IntPtr native__this)
+			{
+				return GetObject<IRenderer> (native__this, JniHandleOwnership.DoNotTransfer)!;
+			}
 
-			static Javax.Microedition.Khronos.Opengles.IGL10? Gl (IntPtr native_gl) =>
-				GetObject<Javax.Microedition.Khronos.Opengles.IGL10> (native_gl, JniHandleOwnership.DoNotTransfer);
+			static Javax.Microedition.Khronos.Opengles.IGL10? Gl (IntPtr native_gl)
+			{
+				return GetObject<Javax.Microedition.Khronos.Opengles.IGL10> (native_gl, JniHandleOwnership.DoNotTransfer);
+			}
 
-			static void n_OnDrawFrame (IntPtr jnienv, IntPtr native__this, IntPtr native_gl) => This (native__this).OnDrawFrame (Gl (native_gl));
+			static void n_OnDrawFrame (IntPtr jnienv, IntPtr native__this, IntPtr native_gl)
+			{
+				This (native__this).OnDrawFrame (Gl (native_gl));
+			}
 
-			static void n_OnSurfaceChanged (IntPtr jnienv, IntPtr native__this, IntPtr native_gl, int width, int height) =>
+			static void n_OnSurfaceChanged (IntPtr jnienv, IntPtr native__this, IntPtr native_gl, int width, int height)
+			{
 				This (native__this).OnSurfaceChanged (Gl (native_gl), width, height);
+			}
 
-			static void n_OnSurfaceCreated (IntPtr jnienv, IntPtr native__this, IntPtr native_gl, IntPtr native_config) =>
-				This (native__this).OnSurfaceCreated (Gl (native_gl), GetObject<Javax.Microedition.Khronos.Egl.EGLConfig> (native_config, JniHandleOwnership.DoNotTransfer));
+			static void n_OnSurfaceCreated (IntPtr jnienv, IntPtr native__this, IntPtr native_gl, IntPtr native_config)
+			{
+				var config = GetObject<Javax.Microedition.Khronos.Egl.EGLConfig> (native_config, JniHandleOwnership.DoNotTransfer);
+				This (native__this).OnSurfaceCreated (Gl (native_gl), config);
+			}
 
 			void Call (string name, string signature, params JValue [] args)
 			{
@@ -448,14 +545,20 @@ namespace Android.Opengl {
 				JNIEnv.DeleteLocalRef (cls);
 			}
 
-			public void OnDrawFrame (Javax.Microedition.Khronos.Opengles.IGL10? gl) =>
+			public void OnDrawFrame (Javax.Microedition.Khronos.Opengles.IGL10? gl)
+			{
 				Call ("onDrawFrame", "(Ljavax/microedition/khronos/opengles/GL10;)V", new JValue (gl));
+			}
 
-			public void OnSurfaceChanged (Javax.Microedition.Khronos.Opengles.IGL10? gl, int width, int height) =>
+			public void OnSurfaceChanged (Javax.Microedition.Khronos.Opengles.IGL10? gl, int width, int height)
+			{
 				Call ("onSurfaceChanged", "(Ljavax/microedition/khronos/opengles/GL10;II)V", new JValue (gl), new JValue (width), new JValue (height));
+			}
 
-			public void OnSurfaceCreated (Javax.Microedition.Khronos.Opengles.IGL10? gl, Javax.Microedition.Khronos.Egl.EGLConfig? config) =>
+			public void OnSurfaceCreated (Javax.Microedition.Khronos.Opengles.IGL10? gl, Javax.Microedition.Khronos.Egl.EGLConfig? config)
+			{
 				Call ("onSurfaceCreated", "(Ljavax/microedition/khronos/opengles/GL10;Ljavax/microedition/khronos/egl/EGLConfig;)V", new JValue (gl), new JValue (config));
+			}
 		}
 	}
 }

@@ -103,9 +103,13 @@ namespace Java.Interop {
 			m = members;
 		}
 
+		// An app type deriving from the bound class gets an instance of the Java subclass written for it.
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 		{
-			var h = Jni.NewObject (m.Class, m.Id (33, "<init>." + constructorSignature), parameters);
+			var c = ManagedPeer.Subclass (declaringType);
+			var h = c == IntPtr.Zero
+				? Jni.NewObject (m.Class, m.Id (33, "<init>." + constructorSignature), parameters)
+				: Jni.NewObject (c, Jni.GetMethodID (c, "<init>", constructorSignature), parameters);
 			return new JniObjectReference (h, JniObjectReferenceType.Local);
 		}
 
@@ -123,6 +127,11 @@ namespace Java.Interop {
 			int dot = encodedMember.IndexOf ('.');
 			return (c, Jni.GetMethodID (c, encodedMember.Substring (0, dot), encodedMember.Substring (dot + 1)));
 		}
+
+		// An abstract member dispatches in Java, except on an app object whose Java peer is of the
+		// subclass written for its type: that goes to the bound class, not back to the app's override.
+		(IntPtr cls, IntPtr id) Abstract (IJavaPeerable self, string encodedMember) =>
+			ManagedPeer.Generated (self.GetType ()) ? Target (self, encodedMember) : (IntPtr.Zero, m.Id (33, encodedMember));
 
 		IntPtr H (IJavaPeerable self) => self.PeerReference.Handle;
 
@@ -162,18 +171,36 @@ namespace Java.Interop {
 			return new (Jni.CallObject (H (self), c, id, parameters), JniObjectReferenceType.Local);
 		}
 
-		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Jni.CallVoid (H (self), IntPtr.Zero, m.Id (33, encodedMember), parameters);
-		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Jni.CallBoolean (H (self), IntPtr.Zero, m.Id (33, encodedMember), parameters);
-		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Jni.CallInt (H (self), IntPtr.Zero, m.Id (33, encodedMember), parameters);
-		public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Jni.CallLong (H (self), IntPtr.Zero, m.Id (33, encodedMember), parameters);
-		public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			Jni.CallFloat (H (self), IntPtr.Zero, m.Id (33, encodedMember), parameters);
-		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-			new (Jni.CallObject (H (self), IntPtr.Zero, m.Id (33, encodedMember), parameters), JniObjectReferenceType.Local);
+		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Abstract (self, encodedMember);
+			Jni.CallVoid (H (self), c, id, parameters);
+		}
+		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Abstract (self, encodedMember);
+			return Jni.CallBoolean (H (self), c, id, parameters);
+		}
+		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Abstract (self, encodedMember);
+			return Jni.CallInt (H (self), c, id, parameters);
+		}
+		public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Abstract (self, encodedMember);
+			return Jni.CallLong (H (self), c, id, parameters);
+		}
+		public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Abstract (self, encodedMember);
+			return Jni.CallFloat (H (self), c, id, parameters);
+		}
+		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var (c, id) = Abstract (self, encodedMember);
+			return new (Jni.CallObject (H (self), c, id, parameters), JniObjectReferenceType.Local);
+		}
 
 		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			Jni.CallVoid (H (self), m.Class, m.Id (33, encodedMember), parameters);

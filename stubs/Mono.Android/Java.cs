@@ -77,6 +77,37 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
 	public interface IRunnable : IJavaObject, IJavaPeerable {
+		[Register ("run", "()V", "GetRunHandler:Java.Lang.IRunnableInvoker, Mono.Android")]
+		void Run ();
+	}
+
+	// Java runs an app's Runnable through its handler; managed code runs a Java Runnable.
+	[Register ("java/lang/Runnable", DoNotGenerateAcw=true)]
+	internal class IRunnableInvoker : Object, IRunnable {
+		static Delegate? cb_run;
+
+		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static Delegate GetRunHandler ()
+		{
+			if (cb_run == null)
+				cb_run = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Run);
+			return cb_run;
+		}
+
+		static void n_Run (IntPtr jnienv, IntPtr native__this)
+		{
+			GetObject<IRunnable> (native__this, JniHandleOwnership.DoNotTransfer)!.Run ();
+		}
+
+		public void Run ()
+		{
+			IntPtr cls = JNIEnv.GetObjectClass (Handle);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (cls, "run", "()V"));
+			JNIEnv.DeleteLocalRef (cls);
+		}
 	}
 
 	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]

@@ -91,7 +91,8 @@ namespace Android.Runtime {
 			throw new DllNotFoundException ("No JVM found: set JAVA_HOME or put java on PATH.");
 		}
 
-		// The proxies that stand for managed objects in Java call back through this one native method.
+		// The proxies and generated subclasses that stand for managed objects in Java call back through
+		// this one native method.
 		static void RegisterManagedPeer (IntPtr e)
 		{
 			IntPtr cls;

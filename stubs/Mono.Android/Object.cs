@@ -1,11 +1,12 @@
 // Stand-in for Mono.Android's Java.Lang.Object: one managed peer per Java object, the registry of
-// [Register]ed managed types, and the proxies through which Java calls managed objects.
+// [Register]ed managed types, and the proxies and generated subclasses through which Java calls managed objects.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using Android.Runtime;
 using Java.Interop;
 
@@ -17,6 +18,10 @@ namespace Java.Lang {
 
 		IntPtr handle;
 
+		// An app object of a type that derives from a bound class, between its constructor's start and
+		// its Java peer's creation: a call that Java makes from the base class's constructor reaches it.
+		[ThreadStatic] static Object? constructing;
+
 		// An app object: its Java peer is a proxy of the bound Java interfaces it implements, else a
 		// plain java.lang.Object.
 		public Object ()
@@ -27,6 +32,8 @@ namespace Java.Lang {
 		public Object (IntPtr handle, JniHandleOwnership transfer)
 		{
 			SetHandle (handle, transfer);
+			if (handle == IntPtr.Zero && GetType ().GetCustomAttribute<RegisterAttribute> (false) == null)
+				constructing = this;
 		}
 
 		public IntPtr Handle => handle;
@@ -45,13 +52,25 @@ namespace Java.Lang {
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
+			if (constructing == this)
+				constructing = null;
 			if (handle != IntPtr.Zero)
 				Peers.Remove (this, handle);
+			var old = handle;
 			handle = Jni.NewGlobalRef (value);
+			Jni.DeleteGlobalRef (old);
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				Jni.DeleteLocalRef (value);
 			if (handle != IntPtr.Zero)
 				Peers.Add (this, handle);
+		}
+
+		// The object under construction on this thread, now with `value` as its Java peer.
+		internal static Object? Constructed (IntPtr value)
+		{
+			var o = constructing;
+			o?.SetHandle (value, JniHandleOwnership.DoNotTransfer);
+			return o;
 		}
 
 		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
@@ -260,10 +279,14 @@ namespace Android.Runtime {
 	}
 
 	// Java's side of a managed object: a java.lang.reflect.Proxy whose handler (mono/ManagedPeer)
-	// calls Call below. Call finds the interface member by Java name and signature, gets the delegate
-	// from its connector ("GetXHandler:Invoker, Assembly") and runs it, so the n_* callbacks run.
+	// calls Call below, or for a type that derives from a bound class, an instance of a Java subclass
+	// (mono/ManagedSubclass) whose overrides call it. Call finds the member by Java name and signature
+	// in the [Register] of the bound base member or interface member, gets the delegate from its
+	// connector ("GetXHandler:Invoker, Assembly", or without a type a method of the declaring class)
+	// and runs it, so the n_* callbacks run.
 	internal static unsafe class ManagedPeer {
 		static readonly Dictionary<(Type, string), Delegate> handlers = new ();
+		static readonly Dictionary<Type, IntPtr> subclasses = new ();
 
 		internal static IntPtr NewProxy (Type type)
 		{
@@ -287,19 +310,84 @@ namespace Android.Runtime {
 			return r;
 		}
 
+		// For a type that is not a binding, the global reference of its Java class: a subclass of the
+		// nearest bound Java class, also implementing the bound interfaces that the type adds, overriding
+		// each member with a connector that the type overrides or implements. Zero for a binding.
+		internal static IntPtr Subclass (Type type)
+		{
+			if (type.GetCustomAttribute<RegisterAttribute> (false) != null)
+				return IntPtr.Zero;
+			lock (subclasses) {
+				if (subclasses.TryGetValue (type, out var known))
+					return known;
+				var bound = type.BaseType!;
+				while (bound.GetCustomAttribute<RegisterAttribute> (false) == null)
+					bound = bound.BaseType!;
+				var added = type.GetInterfaces ().Where (i => i.GetCustomAttribute<RegisterAttribute> (false) != null && !i.IsAssignableFrom (bound)).ToList ();
+				var members = type.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+					.Where (m => m.DeclaringType!.GetCustomAttribute<RegisterAttribute> (false) == null && m.GetBaseDefinition ().DeclaringType != m.DeclaringType)
+					.Select (m => Overridden (m))
+					.Concat (added.SelectMany (i => i.GetMethods ()).Select (m => m.GetCustomAttribute<RegisterAttribute> (false)))
+					.Where (r => !string.IsNullOrEmpty (r?.Connector))
+					.Select (r => r!.Name + r.Signature)
+					.Distinct ();
+				var args = stackalloc JValue [4];
+				args [0] = new JValue (Jni.NewString (Regex.Replace (type.FullName!, @"\W", "_")));
+				args [1] = new JValue (Jni.NewString (TypeMap.JniName (bound)));
+				args [2] = new JValue (Jni.NewString (string.Join (" ", added.Select (i => i.GetCustomAttribute<RegisterAttribute> (false)!.Name))));
+				args [3] = new JValue (Jni.NewString (string.Join (" ", members)));
+				var helper = Jni.FindClass ("mono/ManagedSubclass");
+				var create = Jni.GetStaticMethodID (helper, "create", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Class;");
+				var c = Jni.CallObject (helper, IntPtr.Zero, create, args, true);
+				subclasses [type] = known = Jni.NewGlobalRef (c);
+				Jni.DeleteLocalRef (c);
+				Jni.DeleteLocalRef (helper);
+				for (int i = 0; i < 4; i++)
+					Jni.DeleteLocalRef (*(IntPtr*) &args [i]);
+				return known;
+			}
+		}
+
+		// The [Register] of the member of a base type that `m` overrides.
+		static RegisterAttribute? Overridden (MethodInfo m)
+		{
+			var parameters = m.GetParameters ().Select (p => p.ParameterType).ToArray ();
+			for (var t = m.DeclaringType!.BaseType; t != null; t = t.BaseType) {
+				var r = t.GetMethod (m.Name, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameters, null)
+					?.GetCustomAttribute<RegisterAttribute> (false);
+				if (r != null)
+					return r;
+			}
+			return null;
+		}
+
+		// Whether `type` has a Java subclass written for it.
+		internal static bool Generated (Type type)
+		{
+			lock (subclasses)
+				return subclasses.ContainsKey (type);
+		}
+
+		// The delegate for the Java member: from the [Register] on a member of the type or its base types
+		// (the connector's method on that type or a base type of it), else on a member of its interfaces.
 		static Delegate Handler (Type type, string name, string signature)
 		{
 			lock (handlers) {
 				if (handlers.TryGetValue ((type, name + signature), out var d))
 					return d;
-				foreach (var i in type.GetInterfaces ())
-					foreach (var m in i.GetMethods ()) {
+				var owners = new List<Type> ();
+				for (var t = type; t != null; t = t.BaseType)
+					owners.Add (t);
+				foreach (var t in owners.Concat (type.GetInterfaces ()))
+					foreach (var m in t.GetMethods (BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) {
 						var r = m.GetCustomAttribute<RegisterAttribute> (false);
 						if (r == null || r.Name != name || r.Signature != signature || string.IsNullOrEmpty (r.Connector))
 							continue;
 						var parts = r.Connector.Split (':', 2);
-						var owner = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true)! : TypeMap.Invoker (i)!;
-						var get = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!;
+						var owner = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true)! : t.IsInterface ? TypeMap.Invoker (t)! : t;
+						MethodInfo? get;
+						while ((get = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)) == null)
+							owner = owner.BaseType!;
 						return handlers [(type, name + signature)] = (Delegate) get.Invoke (null, null)!;
 					}
 				throw new MissingMethodException (type.FullName, name + signature);
@@ -312,7 +400,8 @@ namespace Android.Runtime {
 			Jni.SetThreadEnv (env);
 			var locals = new List<IntPtr> ();
 			try {
-				var self = Peers.Peek (proxy, typeof (object)) ?? throw new InvalidOperationException ("No managed peer for this proxy.");
+				var self = Peers.Peek (proxy, typeof (object)) ?? Java.Lang.Object.Constructed (proxy)
+					?? throw new InvalidOperationException ("No managed peer for this proxy.");
 				var handler = Handler (self.GetType (), Jni.GetString (jname)!, Jni.GetString (jsignature)!);
 				var invoke = handler.GetType ().GetMethod ("Invoke")!;
 				var ps = invoke.GetParameters ();

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Android.App;
 using Android.Runtime;
 using Com.Amap.Api.Maps;
+using Com.Amap.Api.Maps.Model;
 using Com.Renlera.Amap.Api.Mapcore;
 using Com.Renlera.Amap.Mapcore;
 using Com.Renlera.Amap.Mapcore.Interfaces;
@@ -34,11 +35,11 @@ namespace AMap3DMap.Tests {
 		// An app's engine that Java drives through IGLMapEngine: it records the animation asked for.
 		class RecordingEngine : Java.Lang.Object, IGLMapEngine {
 			public GLMapEngine Engine = NewEngine ();
-			public int Duration;
+			public int Duration, X;
 			public float Zoom;
 			public void AddGroupAnimation (int p0, int p1, float p2, int p3, int p4, int p5, int p6, AMap.ICancelableCallback p7)
 			{
-				(Duration, Zoom) = (p1, p2);
+				(Duration, Zoom, X) = (p1, p2, p5);
 				Engine.AddGroupAnimation (p0, p1, p2, p3, p4, p5, p6, p7);
 			}
 			public IGLMapState GetNewMapState (int p0) => Engine.GetNewMapState (p0);
@@ -47,7 +48,7 @@ namespace AMap3DMap.Tests {
 		class ZoomIn : AbstractCameraUpdateMessage {
 			public ZoomIn () => NowType = Type.ZoomIn;
 			public override void MergeCameraUpdateDelegate (AbstractCameraUpdateMessage p0) { }
-			public override void RunCameraUpdate (IGLMapState p0) { }
+			public override void RunCameraUpdate (IGLMapState p0) => NormalChange (p0);
 		}
 
 		static GLMapEngine NewEngine ()
@@ -133,8 +134,18 @@ namespace AMap3DMap.Tests {
 		public void JavaAnimatesTheAppsEngineThroughIGLMapEngine ()
 		{
 			var app = new RecordingEngine ();
-			new ZoomIn { MDuration = 300 }.GenerateMapAnimation (app);
-			Assert.Equal ((300, State (app.Engine).MapZoomer + 1), (app.Duration, app.Zoom));
+			var map = new AppMapFragment ().IAMap;
+			map.ChangeSurface (null, 256, 128);
+			// A camera update's Java message, made a bounds message.
+			var message = new CameraUpdate (new CameraPosition (new LatLng (0, 0), 3, 0, 0)).Message;
+			message.NowType = AbstractCameraUpdateMessage.Type.NewLatLngBounds;
+			message.Bounds = map.AMapProjection.GetMapBounds (new LatLng (30, 120), 8);
+			message.PaddingLeft = message.PaddingRight = 128;
+			message.MDuration = 300;
+			message.GenerateMapAnimation (app);
+			// The map's 256 x 128 view at zoom 8 fits the engine's 512 x 256 view less 256 pixels of padding at zoom 8,
+			// centred on its middle (P20: 2^28 units per 360 degrees from longitude -180).
+			Assert.Equal ((300, 8f, (int) (300.0 * (1 << 28) / 360)), (app.Duration, app.Zoom, app.X));
 			Assert.True (app.Engine.IsInMapAnimation (1));
 		}
 

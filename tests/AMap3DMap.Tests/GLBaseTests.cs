@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Android.App;
@@ -33,10 +34,11 @@ namespace AMap3DMap.Tests {
 		}
 
 		class AppNative : NativeBase {
+			long handle;
 			public bool Ready => IsReady;
-			protected override long Native => 0;
-			protected override void CreateNative () { }
-			protected override void FinalizeNative () { }
+			protected override long Native => handle;
+			protected override void CreateNative () => handle = 42;
+			protected override void FinalizeNative () => handle = 0;
 		}
 
 		// Nothing in the bindings hands out the library's own overlay delegates, so the app wraps
@@ -207,20 +209,27 @@ namespace AMap3DMap.Tests {
 
 		// J38
 		[Fact]
-		public void CallbackInterfaceConnectorsResolveToHandlers ()
+		public void EveryInvokerAndHandlerThatTheBindingsNameExists ()
 		{
-			var members = new [] { typeof (IAMapWidgetListener), typeof (IUnityCallback), typeof (IArcDelegate),
-					typeof (IGroundOverlayDelegate), typeof (IOverlayDelegate), typeof (IInfoWindowCalculate) }
-				.SelectMany (t => t.GetMethods ())
-				.Select (m => m.GetCustomAttribute<RegisterAttribute> ())
-				.Where (r => r != null)
-				.ToList ();
-			Assert.NotEmpty (members);
-			foreach (var r in members) {
-				var parts = r!.Connector!.Split (':', 2);
-				var handler = Type.GetType (parts [1], true)!.GetMethod (parts [0], BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
-				Assert.IsAssignableFrom<Delegate> (handler!.Invoke (null, null));
+			var asm = typeof (IArcDelegate).Assembly;
+			var flags = BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+			var missing = new List<string> ();
+			foreach (var t in asm.GetTypes ()) {
+				var invoker = t.IsInterface ? t.GetCustomAttribute<RegisterAttribute> (false)?.Connector?.Split (',') [0].Replace ('/', '+') : null;
+				if (!string.IsNullOrEmpty (invoker) && asm.GetType (invoker) == null)
+					missing.Add (invoker);
+				foreach (var r in t.GetMembers (flags).SelectMany (m => m.GetCustomAttributes<RegisterAttribute> (false))) {
+					if (r.Connector == null || !r.Connector.EndsWith ("Handler") && !r.Connector.Contains ("Handler:"))
+						continue;
+					var parts = r.Connector.Split (':', 2);
+					var owner = parts.Length == 2 ? Type.GetType (parts [1].Replace ('/', '+')) : t.IsInterface ? asm.GetType (invoker) : t;
+					while (owner?.BaseType != null && owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.NonPublic) == null)
+						owner = owner.BaseType;
+					if (owner?.GetMethod (parts [0], BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)?.Invoke (null, null) is not Delegate)
+						missing.Add (t + " " + r.Connector);
+				}
 			}
+			Assert.True (missing.Count == 0, string.Join ("\n", missing));
 		}
 
 		[Fact]

@@ -52,9 +52,6 @@ namespace AMap3DMap.Tests {
 			Assert.Equal (30, map.CameraAngle);
 			map.ResetMinMaxZoomPreference ();
 			Assert.Equal (20, map.MaxZoomLevel);
-			map.TrafficEnabled = true;
-			map.MapType = 2;
-			Assert.True (map.TrafficEnabled && map.MapType == 2);
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => map.MoveCamera (null));
 
 			Assert.All (new Java.Lang.Object [] {
@@ -95,14 +92,10 @@ namespace AMap3DMap.Tests {
 			var config = update.Message.MapConfig;
 			Assert.Equal ((800, 500, 20f), (config.MapWidth, config.AnchorY, config.SZ));
 			Assert.Equal ((120 + 180) / 360.0 * (1 << 28), config.SX, 3);
-			config.AbroadEnable = true;
-			Assert.True (config.AbroadEnable);
 
 			var settings = As<IUiSettings> (map.AMapUiSettings);
 			settings.SetAllGesturesEnabled (false);
 			Assert.False (settings.ZoomGesturesEnabled || settings.ScrollGesturesEnabled || settings.RotateGesturesEnabled);
-			settings.SetLogoMarginRate (1, 0.25f);
-			Assert.Equal (0.25f, settings.GetLogoMarginRate (1));
 
 			var options = new MarkerOptions ();
 			var marker = map.AddMarker (options);

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Android.App;
+using Android.Graphics;
 using Android.Locations;
+using Com.Amap.Api.Maps;
 using Com.Amap.Api.Maps.Model;
 using Com.Renlera.Amap.Api.Mapcore;
 using Com.Renlera.Amap.Mapcore;
@@ -19,20 +21,40 @@ namespace AMap3DMap.Tests {
 			public override void RunCameraUpdate (IGLMapState p0) => NormalChange (p0);
 		}
 
+		// An app's map state, read and moved by Java: a pixel spans 2^(20 - zoom) P20 units from the centre.
+		class AppState : Java.Lang.Object, IGLMapState {
+			public double X, Y;
+			public float CameraDegree { get; set; }
+			public float MapAngle { get; set; }
+			public float MapZoomer { get; set; }
+			public DPoint MapGeoCenter => new DPoint (X, Y);
+			public float CalculateMapZoomer (int p0, int p1, int p2, int p3, int p4) => MapZoomer;
+			public void GetMapGeoCenter (IPoint p0) { }
+			public void Recalculate () { }
+			public void Recycle () { }
+			public void SetMapGeoCenter (double p0, double p1) => (X, Y) = (p0, p1);
+			public void ScreenToP20Point (int p0, int p1, Point p2)
+			{
+				p2.X = (int) (X + p0 * Math.Pow (2, 20 - MapZoomer));
+				p2.Y = (int) (Y + p1 * Math.Pow (2, 20 - MapZoomer));
+			}
+		}
+
 		// J22
 		[Fact]
 		public void CameraMessagesChangeTheEnginesMapState ()
 		{
 			var engine = new GLMapEngine (new Activity (), null);
 			engine.CreateAMapEngineWithFrame (new GLMapEngine.MapViewInitParam { EngineId = 1, Width = 512, Height = 256 });
+			engine.AddMessage (new CameraUpdate (new CameraPosition (new LatLng (30, 120), 15, 20, 90)).Message, false);
+			engine.RenderAMap ();
 			var state = engine.GetNewMapState (1);
-			new CameraChange {
-				NowType = AbstractCameraUpdateMessage.Type.ChangeGeoCenterZoomTiltBearing,
-				GeoPoint = new DPoint (1000, 2000), Zoom = 12, Tilt = 30, Bearing = 45,
-			}.RunCameraUpdate (state);
-			// 10 pixels at zoom 12 span 10 * 2^8 P20 units.
-			new CameraChange { NowType = AbstractCameraUpdateMessage.Type.ScrollBy, XPixel = 10 }.RunCameraUpdate (state);
-			Assert.Equal ((12f, 30f, 45f, 3560.0, 2000.0), (state.MapZoomer, state.CameraDegree, state.MapAngle, state.MapGeoCenter.X, state.MapGeoCenter.Y));
+			// P20: 2^28 units per 360 degrees, from longitude -180 and latitude 90.
+			Assert.Equal ((15f, 20f, 90f, 300.0 * (1 << 28) / 360, 60.0 * (1 << 28) / 360), (state.MapZoomer, state.CameraDegree, state.MapAngle, state.MapGeoCenter.X, state.MapGeoCenter.Y));
+			// 10 pixels at the app state's zoom 12 span 10 * 2^8 P20 units.
+			var app = new AppState { X = 1000, MapZoomer = 12 };
+			new CameraChange { NowType = AbstractCameraUpdateMessage.Type.ScrollBy, XPixel = 10 }.RunCameraUpdate (app);
+			Assert.Equal (3560.0, app.X);
 		}
 
 		// J23
@@ -68,8 +90,9 @@ namespace AMap3DMap.Tests {
 		public void PointsAndConversionsComeBackFromJava ()
 		{
 			var output = new double [4];
-			Assert.Equal (0, CoordUtil.ConvertToGcj (new [] { 116.39, 39.9, 121.47, 31.23 }, output));
-			Assert.Equal (new [] { 116.39, 39.9, 121.47, 31.23 }, output);
+			Assert.Equal (0, CoordUtil.ConvertToGcj (new [] { 116.39, 39.9, 2.35, 48.85 }, output));
+			// Beijing moves about 550 m north-east; Paris, outside China, stays.
+			Assert.Equal (new [] { 116.39624, 39.90140, 2.35, 48.85 }, Array.ConvertAll (output, v => Math.Round (v, 5)));
 			var p = DPoint.Obtain (1.5, -2);
 			Assert.Equal ((1.5, -2.0), (p.X, p.Y));
 			var activity = new Activity ();

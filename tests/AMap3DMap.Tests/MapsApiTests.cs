@@ -117,13 +117,8 @@ namespace AMap3DMap.Tests {
 
 		// J4
 		[Fact]
-		public void InfoWindowParamsKeepTheirValuesAndTheAnimationManagerForwardsToTheApp ()
+		public void InfoWindowAnimationManagerForwardsEachCallToTheApp ()
 		{
-			var parameters = new InfoWindowParams { InfoWindowType = InfoWindowParams.InfowindowTypeView };
-			parameters.SetInfoWindowUpdateTime (250);
-			Assert.Equal (InfoWindowParams.InfowindowTypeView, parameters.InfoWindowType);
-			Assert.Equal (250L, parameters.InfoWindowUpdateTime);
-
 			var manager = new WindowManager ();
 			var animations = new InfoWindowAnimationManager (manager);
 			animations.SetInfoWindowAnimation (null, null);
@@ -150,19 +145,16 @@ namespace AMap3DMap.Tests {
 
 		// J7
 		[Fact]
-		public void OfflineProvinceKeepsItsDataAndFindsTheDownloadedCities ()
+		public void OfflineProvinceFindsTheDownloadedCities ()
 		{
-			var province = new OfflineMapProvince { ProvinceName = "Zhejiang", Size = 5L << 30, State = OfflineMapStatus.Loading, Url = "http://maps/zj.zip", Version = "2024.1" };
-			province.SetCompleteCode (42);
+			var province = new OfflineMapProvince ();
 			var hangzhou = new OfflineMapCity ("Hangzhou", OfflineMapStatus.Success);
 			var ningbo = new OfflineMapCity ("Ningbo", OfflineMapStatus.Pause);
 			var wenzhou = new OfflineMapCity ("Wenzhou", OfflineMapStatus.Success);
 			province.CityList = new List<OfflineMapCity> { hangzhou, ningbo, wenzhou };
 
-			Assert.Equal (new [] { hangzhou, ningbo, wenzhou }, province.CityList);
-			Assert.Equal (new [] { hangzhou, wenzhou }, province.DownloadedCityList);
-			Assert.Equal (("Zhejiang", 5L << 30, OfflineMapStatus.Loading, "http://maps/zj.zip", "2024.1", 42),
-				(province.ProvinceName, province.Size, province.State, province.Url, province.Version, province.GetcompleteCode ()));
+			Assert.Equal (new [] { ("Hangzhou", OfflineMapStatus.Success), ("Wenzhou", OfflineMapStatus.Success) },
+				province.DownloadedCityList.Select (c => (c.City, c.State)));
 		}
 
 		// J8

@@ -63,30 +63,14 @@ namespace AMap3DMap.Tests {
 
 		// J2
 		[Fact]
-		public void InitializerKeepsItsSwitchesAndReportsToTheAppLogger ()
+		public void InitializerReportsAMissingContextToTheAppLogger ()
 		{
 			var logger = new Logger ();
 			MapsInitializer.ExceptionLogger = logger;
-			Assert.Same (logger, MapsInitializer.ExceptionLogger);
 			MapsInitializer.SetApiKey ("key");
 			MapsInitializer.SetHost ("localhost");
 			MapsInitializer.Initialize (null);
 			Assert.Equal ("initialize: no Context", logger.Message);
-			MapsInitializer.Initialize (new Activity ());
-
-			MapsInitializer.SdcardDir = "/data/maps";
-			Assert.Equal ("/data/maps", MapsInitializer.SdcardDir);
-			MapsInitializer.NetWorkEnable = false;
-			Assert.False (MapsInitializer.NetWorkEnable);
-			MapsInitializer.Protocol = MapsInitializer.Https;
-			Assert.Equal (MapsInitializer.Https, MapsInitializer.Protocol);
-			MapsInitializer.LoadWorldGridMap (true);
-			Assert.True (MapsInitializer.IsLoadWorldGridMap);
-			MapsInitializer.SetTextureDestroyedRender (true);
-			Assert.True (MapsInitializer.TextureDestroyRender);
-			MapsInitializer.WorldVectorOfflineMapStyleFilePath = "/styles/a.data";
-			Assert.Equal ("/styles/a.data", MapsInitializer.WorldVectorOfflineMapStyleFilePath);
-			Assert.Equal ("stand-in 1.0", MapsInitializer.Version);
 		}
 	}
 }

@@ -29,12 +29,12 @@ namespace AMap3DMap.Tests {
 
 		class Tiles : Java.Lang.Object, ITileProvider {
 			public readonly List<(int, int, int)> Asked = new ();
-			public int TileHeight => 200;
+			public int TileHeight => 100;
 			public int TileWidth => 200;
-			public Tile GetTile (int p0, int p1, int p2) { Asked.Add ((p0, p1, p2)); return null; }
+			public Tile GetTile (int p0, int p1, int p2) { Asked.Add ((p0, p1, p2)); return new Tile (TileWidth, TileHeight, new byte [0]); }
 		}
 
-		// An app's point overlay: the Java BasePointOverlay it is created with keeps what Java gives it.
+		// An app's point overlay: Java calls its properties, which keep what Java gives them.
 		class Pin : BasePointOverlay {
 			public override string Id => "pin";
 			public override Java.Lang.Object Object { get; set; }
@@ -93,7 +93,7 @@ namespace AMap3DMap.Tests {
 			var moving = new MovingPointOverlay (fragment.Map, pin);
 			moving.SetPoints (new [] { new LatLng (31, 121), new LatLng (32, 122) });
 			Assert.Same (pin, moving.Object);
-			Assert.Equal (31, moving.Position.Latitude);
+			Assert.Equal ((31.0, 31.0), (moving.Position.Latitude, pin.Position.Latitude));
 		}
 
 		// J18
@@ -120,12 +120,16 @@ namespace AMap3DMap.Tests {
 			Assert.Equal (14, gestures.Calls.Count);
 
 			var tiles = new Tiles ();
-			map.AddTileOverlay (new TileOverlayOptions (tiles));
+			var overlay = map.AddTileOverlay (new TileOverlayOptions (tiles));
 			map.ChangeSurface (null, 512, 256);
 			map.MoveCamera (new CameraUpdate (new CameraPosition (new LatLng (0, 0), 3, 0, 0)));
 			map.DrawFrame (null);
-			Assert.Equal (12, tiles.Asked.Count);
-			Assert.Equal (((3, 1, 3), (6, 3, 3)), (tiles.Asked [0], tiles.Asked [^1]));
+			map.DrawFrame (null);
+			Assert.Equal (16, tiles.Asked.Count);
+			Assert.Equal (((3, 3, 3), (6, 6, 3)), (tiles.Asked [0], tiles.Asked [^1]));
+			Java.Lang.Object.GetObject<ITileOverlay> (overlay.Handle, JniHandleOwnership.DoNotTransfer).ClearTileCache ();
+			map.DrawFrame (null);
+			Assert.Equal (32, tiles.Asked.Count);
 		}
 
 		// J19

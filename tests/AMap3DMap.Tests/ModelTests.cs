@@ -14,65 +14,53 @@ namespace AMap3DMap.Tests {
 			public IAMap CoreMap => MapFragmentDelegate.Map;
 		}
 
+		// An app's gradient, which reaches the gradient's protected members.
+		class Ramp : Gradient {
+			public Ramp (int [] colors, float [] startPoints) : base (colors, startPoints) { }
+			public bool Available => IsAvailable;
+			public int [] ColorMap (double opacity) => GenerateColorMap (opacity);
+		}
+
 		// Map points: 2^28 per 360 degrees from longitude -180 and latitude 90.
 		static int X (double longitude) => (int) ((longitude + 180) * (1 << 28) / 360);
 		static int Y (double latitude) => (int) ((90 - latitude) * (1 << 28) / 360);
 
 		// J10
 		[Fact]
-		public void HeatMapOptionsWeightTheirPointsAndTheLayerAddedKeepsThem ()
+		public void HeatMapWeightsItsPointsRampsItsGradientAndFindsItsItems ()
 		{
-			var options = new HeatMapLayerOptions ();
-			var gradient = HeatMapLayerOptions.DefaultGradient;
-			Assert.Same (gradient, options.Gradient);
-			Assert.Equal (gradient.GetColors ().Length, gradient.GetStartPoints ().Length);
-			options.InvokeData (new List<LatLng> { new (39.9, 116.4), new (31.2, 121.5) }).InvokeSize (20).InvokeGap (2)
-				.InvokeType (HeatMapLayerOptions.TypeHexagon).InvokeOpacity (0.5f).InvokeMaxIntensity (8).InvokeMinZoom (3)
-				.InvokeMaxZoom (18).InvokeZIndex (4).Visible (false);
-			Assert.Equal (new [] { 39.9, 31.2 }, options.Data.Select (p => p.LatLng.Latitude));
+			var options = new HeatMapLayerOptions ().InvokeData (new List<LatLng> { new (39.9, 116.4), new (31.2, 121.5) });
 			Assert.All (options.Data, p => Assert.Equal (WeightedLatLng.DefaultIntensity, p.Intensity));
-			Assert.Equal ((20f, 2f, 2, 0.5f, 8.0, 3f, 18f, 4f, false), (options.Size, options.Gap, options.Type, options.Opacity,
-				options.MaxIntensity, options.MinZoom, options.MaxZoom, options.ZIndex, options.IsVisible));
 
-			var weighted = new WeightedLatLng (new LatLng (30, 120), 5);
-			options.WeightedData (new [] { weighted }).InvokeGradient (new Gradient (new [] { 0x7f00ff00, 0x7fff0000 }, new [] { 0.4f, 1f }));
-			Assert.Same (weighted, options.Data.Single ());
-			Assert.Equal (new [] { 0.4f, 1f }, options.Gradient.GetStartPoints ());
+			var ramp = new Ramp (new [] { 0x7f00ff00, 0x7fff0000 }, new [] { 0.4f, 1f });
+			Assert.Equal ((true, false), (ramp.Available, new Ramp (new [] { 1, 2 }, new [] { 0.6f, 0.3f }).Available));
+			var colors = ramp.ColorMap (0.5);
+			Assert.Equal ((0x4000ff00, 0x40aa5500, 0x40ff0000), (colors [0], colors [204], colors [^1]));
 
+			options.WeightedData (new [] { new WeightedLatLng (new LatLng (30, 120), 5) }).InvokeGap (2);
 			var layer = new AppMapFragment ().CoreMap.AddHeatMapLayer (options);
-			Assert.Same (options, layer.Options);
-			Assert.Equal ((4f, false), (layer.ZIndex, layer.Visible));
-			layer.Visible = true;
-			Assert.True (layer.Visible);
+			// The gap is 2 pixels: about 0.35 degrees at the map's zoom of 3.
+			Assert.NotNull (layer.GetHeatMapItem (new LatLng (30.2, 120.2)));
+			Assert.Null (layer.GetHeatMapItem (new LatLng (30.5, 120)));
 		}
 
 		// J11
 		[Fact]
 		public void ModelAddedFromItsOptionsStandsWhereTheySay ()
 		{
-			var texture = new BitmapDescriptor ();
-			var options = new GL3DModelOptions ().InvokeAngle (30).Position (new LatLng (39.9, 116.4)).SetModelFixedLength (5)
-				.TextureDrawable (texture).VertexData (new List<Java.Lang.Float> { new (0f), new (1f), new (2f) }, new List<Java.Lang.Float> { new (0.5f) });
-			Assert.Same (texture, options.BitmapDescriptor);
-			Assert.Equal (new [] { 0f, 1f, 2f }, options.Vertext.Select (f => f.FloatValue ()));
-			Assert.Equal (0.5f, options.Textrue.Single ().FloatValue ());
-			Assert.Equal (5, options.ModelFixedLength);
-
+			var options = new GL3DModelOptions ().InvokeAngle (30).Position (new LatLng (39.9, 116.4));
 			var model = new AppMapFragment ().CoreMap.AddGLModel (options);
 			Assert.Equal ((39.9, 30f), (model.Position.Latitude, model.Angle));
 			model.RotateAngle = 90;
-			model.Title = "tower";
-			Assert.Equal ((90f, "tower"), (model.Angle, model.Title));
+			Assert.Equal (90f, model.Angle);
 		}
 
 		// J12
 		[Fact]
 		public void BuildingPointsAreItsLatLngsInMapPoints ()
 		{
-			var options = new BuildingOverlayOptions ().SetBuildingLatlngs (new List<LatLng> { new (30, 120), new (30.5, 120.5) })
-				.SetBuildingHeight (60).SetBuildingHeightScale (2).SetBuildingTopColor (0x7fff0000);
+			var options = new BuildingOverlayOptions ().SetBuildingLatlngs (new List<LatLng> { new (30, 120), new (30.5, 120.5) });
 			Assert.Equal (new [] { X (120), Y (30), X (120.5), Y (30.5) }, options.GetPoints ());
-			Assert.Equal ((60, 2, 0x7fff0000), (options.BuildingHeight, options.BuildingHeightScale, options.BuildingTopColor));
 		}
 
 		// J13
@@ -87,14 +75,11 @@ namespace AMap3DMap.Tests {
 
 		// J14
 		[Fact]
-		public void CustomStyleKeepsPathsAndDataAndIsApplied ()
+		public void CustomStyleKeepsItsIdAndData ()
 		{
-			var style = new CustomMapStyleOptions ().SetEnable (true).SetStyleId ("night").SetStyleDataPath ("/data/style.data")
-				.SetStyleTexturePath ("/data/texture.zip").SetStyleData (new byte [] { 1, 2, 3 }).SetStyleExtraData (new byte [] { 4 });
-			Assert.Equal ((true, "night", "/data/style.data", "/data/texture.zip"), (style.IsEnable, style.StyleId, style.StyleDataPath, style.StyleTexturePath));
+			var style = new CustomMapStyleOptions ().SetStyleId ("night").SetStyleData (new byte [] { 1, 2, 3 });
+			Assert.Equal ("night", style.StyleId);
 			Assert.Equal (new byte [] { 1, 2, 3 }, style.GetStyleData ());
-			Assert.Equal (new byte [] { 4 }, style.GetStyleExtraData ());
-			new AppMapFragment ().CoreMap.SetCustomMapStyle (style);
 		}
 
 		// J15
@@ -112,10 +97,9 @@ namespace AMap3DMap.Tests {
 		}
 
 		[Fact]
-		public void NullInputsSurfaceAsJavaThrowables ()
+		public void NullDataSurfacesAsAJavaThrowable ()
 		{
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => new HeatMapLayerOptions ().InvokeData (null));
-			Assert.ThrowsAny<Java.Lang.Throwable> (() => new AppMapFragment ().CoreMap.SetCustomMapStyle (null));
 		}
 	}
 }

@@ -1,4 +1,5 @@
-// Stand-in for the runtime's Java callable wrappers: the handler of the proxy that is a managed object's Java side.
+// Stand-in for the runtime's Java callable wrappers: the handler of the proxy that is a managed object's Java side,
+// and the native call through which it and the subclasses that ManagedSubclass writes reach managed code.
 package mono;
 
 import java.lang.reflect.InvocationHandler;
@@ -18,11 +19,14 @@ public final class ManagedPeer implements InvocationHandler {
                 default: return "managed peer " + Integer.toHexString(System.identityHashCode(proxy));
             }
         }
+        return call(proxy, method.getName(), signature(method), args == null ? new Object[0] : args);
+    }
+
+    static String signature(Method method) {
         StringBuilder sig = new StringBuilder("(");
         for (Class<?> p : method.getParameterTypes())
             sig.append(descriptor(p));
-        sig.append(')').append(descriptor(method.getReturnType()));
-        return call(proxy, method.getName(), sig.toString(), args == null ? new Object[0] : args);
+        return sig.append(')').append(descriptor(method.getReturnType())).toString();
     }
 
     static String descriptor(Class<?> c) {
@@ -39,5 +43,5 @@ public final class ManagedPeer implements InvocationHandler {
         return "L" + c.getName().replace('.', '/') + ";";
     }
 
-    private static native Object call(Object proxy, String name, String signature, Object[] args);
+    static native Object call(Object proxy, String name, String signature, Object[] args);
 }

@@ -300,8 +300,17 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 		static Delegate cb_setIndoorBuildingInfo_Lcom_amap_api_maps_model_IndoorBuildingInfo_;
 		IntPtr id_setIndoorBuildingInfo_Lcom_amap_api_maps_model_IndoorBuildingInfo_;
 		static Delegate cb_setInfoWindowAdapter_Lcom_amap_api_maps_AMap_CommonInfoWindowAdapter_;
+		/// <summary>
+		/// ID cache for the CommonInfoWindowAdapter overload. It is kept apart from the other
+		/// overload's cache because JNI tells overloads with the same name apart only by
+		/// descriptor.
+		/// </summary>
 		IntPtr id_setInfoWindowAdapter_Lcom_amap_api_maps_AMap_CommonInfoWindowAdapter_;
 		static Delegate cb_setInfoWindowAdapter_Lcom_amap_api_maps_AMap_InfoWindowAdapter_;
+		/// <summary>
+		/// Separate cache for the InfoWindowAdapter overload. Sharing one ID between the two
+		/// overloads would send calls to whichever overload was looked up first.
+		/// </summary>
 		IntPtr id_setInfoWindowAdapter_Lcom_amap_api_maps_AMap_InfoWindowAdapter_;
 		static Delegate cb_setLoadOfflineData_Z;
 		IntPtr id_setLoadOfflineData_Z;
@@ -316,7 +325,12 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 		static Delegate cb_setMapTextEnable_Z;
 		IntPtr id_setMapTextEnable_Z;
 		static Delegate cb_setMaskLayerParams_IIIIIJ;
+		/// <summary>
+		/// ID cache for setMaskLayerParams. Its descriptor (IIIIIJ)V takes five Java ints followed
+		/// by one Java long.
+		/// </summary>
 		IntPtr id_setMaskLayerParams_IIIIIJ;
+		[global::System.Obsolete ("deprecated")]
 		static Delegate cb_setMyLocationRotateAngle_F;
 		IntPtr id_setMyLocationRotateAngle_F;
 		static Delegate cb_setMyLocationType_I;

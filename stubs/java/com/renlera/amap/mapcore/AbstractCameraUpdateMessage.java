@@ -4,6 +4,7 @@ package com.renlera.amap.mapcore;
 import android.graphics.Point;
 import com.amap.api.maps.AMap;
 import com.amap.api.maps.model.CameraPosition;
+import com.amap.api.maps.model.LatLng;
 import com.amap.api.maps.model.LatLngBounds;
 import com.renlera.amap.api.mapcore.IGLMapEngine;
 import com.renlera.amap.api.mapcore.IGLMapState;
@@ -96,6 +97,29 @@ public class AbstractCameraUpdateMessage {
                 DPoint c = p0.getMapGeoCenter();
                 p0.setMapGeoCenter(c.x + to.x - from.x, c.y + to.y - from.y);
             }
+            case newCameraPosition -> {
+                LatLng t = cameraPosition.target;
+                p0.setMapZoomer(cameraPosition.zoom);
+                p0.setCameraDegree(cameraPosition.tilt);
+                p0.setMapAngle(cameraPosition.bearing);
+                p0.setMapGeoCenter(p20(t.longitude + 180), p20(90 - t.latitude));
+            }
+            case newLatLngBounds, newLatLngBoundsWithSize -> {
+                int w = width, h = height;
+                if (nowType == Type.newLatLngBounds) {
+                    // The state's view size: the top-left pixel lies half of it from the centre.
+                    Point corner = getAnchorGeoPoint(p0, 0, 0);
+                    DPoint c = p0.getMapGeoCenter();
+                    double span = Math.pow(2, 20 - p0.getMapZoomer());
+                    w = (int) Math.round(2 * (c.x - corner.x) / span);
+                    h = (int) Math.round(2 * (c.y - corner.y) / span);
+                }
+                double west = p20(bounds.southwest.longitude + 180), east = p20(bounds.northeast.longitude + 180);
+                double north = p20(90 - bounds.northeast.latitude), south = p20(90 - bounds.southwest.latitude);
+                p0.setMapZoomer(p0.calculateMapZoomer(w - paddingLeft - paddingRight, h - paddingTop - paddingBottom,
+                        (int) Math.round(east - west), (int) Math.round(south - north), 0));
+                p0.setMapGeoCenter((west + east) / 2, (north + south) / 2);
+            }
             default -> {
             }
         }
@@ -103,6 +127,11 @@ public class AbstractCameraUpdateMessage {
             changeCenterByAnchor(p0, new DPoint(anchor.x, anchor.y));
         p0.recalculate();
         isChangeFinished = true;
+    }
+
+    // Degrees in P20 units: 2^28 per 360 degrees, from longitude -180 and latitude 90.
+    static double p20(double degrees) {
+        return degrees * (1 << 28) / 360;
     }
 
     // Folds a later message of the same kind into this one: the steps add up.

@@ -79,6 +79,7 @@ public class AMapDelegate implements IAMap {
     private final UiSettings uiSettings = new UiSettings();
     private final InfoWindowAnimationManager infoWindowAnimationManager = new InfoWindowAnimationManager(new InfoWindowManagerImpl());
     private final List<Object> overlays = new ArrayList<>();
+    private final List<Runnable> events = new ArrayList<>();
     private final Map<String, Object> listeners = new HashMap<>();
     private final Map<String, List<Object>> addedListeners = new HashMap<>();
     private final Map<String, Object> kept = new HashMap<>();
@@ -450,8 +451,14 @@ public class AMapDelegate implements IAMap {
         return new ParticleOverlay(add(new ParticleLayerImpl(this, p0)));
     }
 
+    // A polygon that is destroyed or removed leaves the map.
     public Polygon addPolygon(PolygonOptions p0) {
-        return new Polygon(add(new PolygonDelegateImp()));
+        return new Polygon(add(new PolygonDelegateImp() {
+            public void destroy() {
+                super.destroy();
+                removeOverlay(this);
+            }
+        }));
     }
 
     public Polyline addPolyline(PolylineOptions p0) {
@@ -534,6 +541,10 @@ public class AMapDelegate implements IAMap {
 
     public void drawFrame(GL10 p0) {
         frames++;
+        List<Runnable> due = new ArrayList<>(events);
+        events.clear();
+        for (Runnable r : due)
+            r.run();
         // Tile overlays ask their providers for the tiles this frame shows.
         for (Object o : new ArrayList<>(overlays))
             if (o instanceof TileOverlay)
@@ -656,8 +667,9 @@ public class AMapDelegate implements IAMap {
         return true;
     }
 
+    // Runs on the next frame.
     public void queueEvent(Runnable p0) {
-        p0.run();
+        events.add(p0);
     }
 
     public void reloadMap() {

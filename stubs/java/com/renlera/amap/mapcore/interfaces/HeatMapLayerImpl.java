@@ -4,6 +4,7 @@ package com.renlera.amap.mapcore.interfaces;
 import com.amap.api.maps.model.HeatMapItem;
 import com.amap.api.maps.model.HeatMapLayerOptions;
 import com.amap.api.maps.model.LatLng;
+import com.amap.api.maps.model.WeightedLatLng;
 
 public class HeatMapLayerImpl implements IHeatMapLayer {
     private final AMapDelegate map;
@@ -18,8 +19,14 @@ public class HeatMapLayerImpl implements IHeatMapLayer {
         setOptions(options);
     }
 
-    // No item is computed from the layer's data here.
+    // An item where p0 lies within the gap (screen pixels at the camera's zoom) of a data point.
     public HeatMapItem getHeatMapItem(LatLng p0) {
+        double pixels = ProjectionImpl.scale(map.camera.zoom);
+        for (Object o : options.getData()) {
+            LatLng point = ((WeightedLatLng) o).latLng;
+            if (Math.hypot(point.latitude - p0.latitude, point.longitude - p0.longitude) * pixels <= options.getGap())
+                return new HeatMapItem();
+        }
         return null;
     }
 
