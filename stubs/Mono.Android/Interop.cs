@@ -28,7 +28,6 @@ namespace Java.Interop {
 
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit, Size = 8)]

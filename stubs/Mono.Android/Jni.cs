@@ -392,8 +392,6 @@ namespace Android.Runtime {
 			t == typeof (bool) ? 0 : t == typeof (byte) || t == typeof (sbyte) ? 1 : t == typeof (char) ? 2 : t == typeof (short) ? 3 :
 			t == typeof (int) ? 4 : t == typeof (long) ? 5 : t == typeof (float) ? 6 : t == typeof (double) ? 7 : -1;
 
-		internal static bool IsPrimitive (Type t) => Kind (t) >= 0;
-
 		internal static int GetArrayLength (IntPtr array)
 		{
 			var e = Env;

@@ -248,23 +248,40 @@ namespace Android.Runtime {
 			var cls = Jni.FindClass (b.cls);
 			var id = Jni.GetStaticMethodID (cls, "valueOf", "(" + b.sig + ")L" + b.cls + ";");
 			var arg = value switch {
-				int i => new JValue (i), bool z => new JValue (z), long j => new JValue (j), float f => new JValue (f),
-				double d => new JValue (d), _ => new JValue ((int) (byte) value),
+				int i => new JValue (i),
+				bool z => new JValue (z),
+				long j => new JValue (j),
+				float f => new JValue (f),
+				double d => new JValue (d),
+				_ => new JValue ((int) (byte) value),
 			};
 			var r = Jni.CallObject (cls, IntPtr.Zero, id, &arg, true);
 			Jni.DeleteLocalRef (cls);
 			return r;
 		}
 
+		static T [] Region<T> (IntPtr array, int n) where T : unmanaged
+		{
+			var a = new T [n];
+			Jni.GetRegion (array, a);
+			return a;
+		}
+
 		internal static Array ToArray (IntPtr array, Type element)
 		{
 			int n = Jni.GetArrayLength (array);
-			if (element == typeof (int)) { var a = new int [n]; Jni.GetRegion (array, a); return a; }
-			if (element == typeof (byte)) { var a = new byte [n]; Jni.GetRegion (array, a); return a; }
-			if (element == typeof (float)) { var a = new float [n]; Jni.GetRegion (array, a); return a; }
-			if (element == typeof (double)) { var a = new double [n]; Jni.GetRegion (array, a); return a; }
-			if (element == typeof (long)) { var a = new long [n]; Jni.GetRegion (array, a); return a; }
-			if (element == typeof (bool)) { var a = new bool [n]; Jni.GetRegion (array, a); return a; }
+			if (element == typeof (int))
+				return Region<int> (array, n);
+			if (element == typeof (byte))
+				return Region<byte> (array, n);
+			if (element == typeof (float))
+				return Region<float> (array, n);
+			if (element == typeof (double))
+				return Region<double> (array, n);
+			if (element == typeof (long))
+				return Region<long> (array, n);
+			if (element == typeof (bool))
+				return Region<bool> (array, n);
 			var r = Array.CreateInstance (element, n);
 			for (int i = 0; i < n; i++) {
 				var e = Jni.GetElement (array, i);
@@ -355,8 +372,11 @@ namespace Android.Runtime {
 			var a = new T [value.Count];
 			value.CopyTo (a, 0);
 			return a switch {
-				int [] i => JNIEnv.NewArray (i), byte [] b => JNIEnv.NewArray (b),
-				float [] f => JNIEnv.NewArray (f), double [] d => JNIEnv.NewArray (d), _ => JNIEnv.NewArray (a),
+				int [] i => JNIEnv.NewArray (i),
+				byte [] b => JNIEnv.NewArray (b),
+				float [] f => JNIEnv.NewArray (f),
+				double [] d => JNIEnv.NewArray (d),
+				_ => JNIEnv.NewArray (a),
 			};
 		}
 	}

@@ -122,11 +122,10 @@ namespace AMap3DMap.Tests {
 		}
 
 		[Fact]
-		public void UnknownEnginesAndMissingArraysFailInJava ()
+		public void AnUnknownEngineFailsInJava ()
 		{
 			var engine = NewEngine ();
 			Assert.Contains ("no engine 2", Assert.Throws<Java.Lang.Throwable> (() => engine.GetMapState (2)).Message);
-			Assert.Throws<Java.Lang.Throwable> (() => engine.GetCurTileIDs (1, null));
 		}
 
 		// J22

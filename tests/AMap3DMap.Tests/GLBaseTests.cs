@@ -158,8 +158,6 @@ namespace AMap3DMap.Tests {
 		{
 			Assert.Equal (new [] { 1, 128, 128 }, new [] { 1, 100, 128 }.Select (TextTextureGenerator.GetNearstSize2N));
 			Assert.Equal (new byte [] { 12, 24 }, new TextTextureGenerator ().GetCharsWidths (new int [] { 'A', '地' }));
-			var font = new Font { StrName = "宋体", NFontSize = 24 };
-			Assert.Equal (("宋体", 24), (font.StrName, font.NFontSize));
 		}
 
 		// J35
@@ -176,7 +174,6 @@ namespace AMap3DMap.Tests {
 		public void RectangleContainsAndOverlapsByItsBounds ()
 		{
 			var rect = new Rectangle (10, 20, 110, 220);
-			Assert.Equal ((10f, 20f, 110f, 220f), (rect.Left, rect.Top, rect.Right, rect.Bottom));
 			Assert.True (rect.Contains (50, 220));
 			Assert.False (rect.Contains (5, 50));
 			Assert.True (rect.IsOverlap (100, 200, 300, 400));

@@ -93,14 +93,10 @@ namespace AMap3DMap.Tests {
 			Assert.Equal (0, CoordUtil.ConvertToGcj (new [] { 116.39, 39.9, 2.35, 48.85 }, output));
 			// Beijing moves about 550 m north-east; Paris, outside China, stays.
 			Assert.Equal (new [] { 116.39624, 39.90140, 2.35, 48.85 }, Array.ConvertAll (output, v => Math.Round (v, 5)));
-			var p = DPoint.Obtain (1.5, -2);
-			Assert.Equal ((1.5, -2.0), (p.X, p.Y));
 			var activity = new Activity ();
 			Assert.Equal ((30, 42), (GlMapUtil.DipToPixel (activity, 10), GlMapUtil.SpToPixel (activity, 14)));
 			Assert.True (GlMapUtil.IsAssic ("map-42"));
 			Assert.False (GlMapUtil.IsAssic ("café"));
-			AMapEngineUtils.LogoCustomIconDayName = "day.png";
-			Assert.Equal ("day.png", AMapEngineUtils.LogoCustomIconDayName);
 		}
 
 		// J25

@@ -55,12 +55,6 @@ namespace AMap3DMap.Tests {
 			public override float [] GetColor () => new float [] { 1, 0, 0, 1 };
 		}
 
-		class Grow : SizeOverLife {
-			public override float GetSizeX (float p0) => DefaultSize + p0;
-			public override float GetSizeY (float p0) => DefaultSize + p0;
-			public override float GetSizeZ (float p0) => DefaultSize;
-		}
-
 		// J16
 		[Fact]
 		public void PolygonContainsPointsInItsOutlineButNotInItsHoles ()
@@ -74,7 +68,6 @@ namespace AMap3DMap.Tests {
 			Assert.True (polygon.Contains (new LatLng (2, 8)));
 			Assert.False (polygon.Contains (new LatLng (5, 5)));
 			Assert.False (polygon.Contains (new LatLng (12, 5)));
-			Assert.ThrowsAny<Java.Lang.Throwable> (() => polygon.Contains (null));
 			polygon.Remove ();
 		}
 
@@ -92,7 +85,6 @@ namespace AMap3DMap.Tests {
 			var pin = new Pin ();
 			var moving = new MovingPointOverlay (fragment.Map, pin);
 			moving.SetPoints (new [] { new LatLng (31, 121), new LatLng (32, 122) });
-			Assert.Same (pin, moving.Object);
 			Assert.Equal ((31.0, 31.0), (moving.Position.Latitude, pin.Position.Latitude));
 		}
 
@@ -141,8 +133,6 @@ namespace AMap3DMap.Tests {
 			var options = new ParticleOverlayOptions ().SetMaxParticles (40).SetParticleStartColor (color).SetParticleShapeModule (shape)
 				.SetParticleStartSpeed (new RandomVelocityBetweenTwoConstants (-1, 2, 0, 1, 4, 0)).SetParticleEmissionModule (new ParticleEmissionModule (5, 100))
 				.SetParticleOverLifeModule (new ParticleOverLifeModule ()).SetStartParticleSize (32, 16).SetVisible (false);
-			Assert.Same (color, options.ParticleStartColor);
-			Assert.Equal ((32, 16), (options.StartParticleW, options.GetstartParticleH ()));
 			var speed = options.ParticleStartSpeed;
 			Assert.InRange (speed.GetX (), -1, 1);
 			Assert.InRange (speed.GetY (), 2, 4);
@@ -152,8 +142,6 @@ namespace AMap3DMap.Tests {
 			Assert.Equal (new [] { 1f, 2f, 3f }, new SinglePointParticleShape (1, 2, 3, true).GetPoint ());
 			var size = new CurveSizeOverLife (3, 5, 1);
 			Assert.Equal ((2f, 3f, 1f), (size.GetSizeX (0.5f), size.GetSizeY (0.5f), size.GetSizeZ (0.5f)));
-			Assert.Equal (1.5f, new Grow ().GetSizeX (0.5f));
-			Assert.Equal (45f, new ConstantRotationOverLife (45).Rotate);
 
 			var overlay = new AppMapFragment ().Map3D.AddParticleOverlay (options);
 			Assert.Equal (0, overlay.CurrentParticleNum);

@@ -3,6 +3,7 @@ using Android.App;
 using Android.Graphics;
 using Android.Runtime;
 using Com.Amap.Api.Maps;
+using Com.Renlera.Amap.Mapcore.Interfaces;
 using Com.Renlera.Amap.Api.Mapcore;
 using Com.Renlera.Base.AE.Gmap;
 using Com.Renlera.Base.AE.Gmap.Gloverlay;
@@ -50,8 +51,8 @@ namespace AMap3DMap.Tests {
 		{
 			var activity = new Activity ();
 			var e = Assert.Throws<InvalidCastException> (() =>
-				Java.Lang.Object.GetObject<IExceptionLogger> (activity.Handle, JniHandleOwnership.DoNotTransfer));
-			Assert.Contains ("com.amap.api.maps.ExceptionLogger", e.Message);
+				Java.Lang.Object.GetObject<IProjection> (activity.Handle, JniHandleOwnership.DoNotTransfer));
+			Assert.Contains ("com.renlera.amap.mapcore.interfaces.IProjection", e.Message);
 		}
 
 		[Fact]
