@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Threading;
 using Android.Runtime;
 using Android.Views;
 using Com.Amap.Api.Maps;
@@ -73,7 +74,7 @@ namespace AMap3DMap.Tests {
 
 		// J17
 		[Fact]
-		public void CameraInfoFollowsTheCameraAndAPointOverlayKeepsItsPosition ()
+		public void CameraInfoFollowsTheCameraAndJavaMovesAnAppPointOverlay ()
 		{
 			var fragment = new AppMapFragment ();
 			var map = fragment.Map3D;
@@ -86,6 +87,9 @@ namespace AMap3DMap.Tests {
 			var moving = new MovingPointOverlay (fragment.Map, pin);
 			moving.SetPoints (new [] { new LatLng (31, 121), new LatLng (32, 122) });
 			Assert.Equal ((31.0, 31.0), (moving.Position.Latitude, pin.Position.Latitude));
+			moving.SetTotalDuration (10);
+			moving.StartSmoothMove ();
+			Assert.True (SpinWait.SpinUntil (() => pin.Position.Latitude == 32, 5000));
 		}
 
 		// J18
