@@ -69,6 +69,10 @@ namespace Java.Lang {
 		public Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public Float (float value) : base (JavaConvert.ToLocalJni (value), JniHandleOwnership.TransferLocalRef)
+		{
+		}
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]

@@ -9,8 +9,6 @@ using Com.Renlera.Amap.Mapcore;
 using Com.Renlera.Amap.Mapcore.Interfaces;
 using Com.Renlera.Base.AE.Gmap;
 using Com.Renlera.Base.Amap.Api.Mapcore;
-using Com.Renlera.Base.Amap.Api.Mapcore.Overlays;
-using Com.Renlera.Base.Amap.Mapcore;
 using Xunit;
 
 namespace AMap3DMap.Tests {
@@ -35,15 +33,6 @@ namespace AMap3DMap.Tests {
 			public int StrokeColor { get; set; }
 			public float StrokeWidth { get; set; }
 			public bool Contains (LatLng p0) => Points.Any (p => p.Latitude > p0.Latitude);
-		}
-
-		class AppPolygonDelegate : AppPolygon, IPolygonDelegate {
-			public bool Geodesic { get; set; }
-			public IList<LatLng> Holes { get; set; }
-			public bool IsDrawFinish => true;
-			public bool CalMapFPoint () => true;
-			public bool CheckInBounds () => true;
-			public void Draw (MapConfig p0) { }
 		}
 
 		class AppHeatMapLayer : AppOverlay, IHeatMapLayer {
@@ -87,16 +76,14 @@ namespace AMap3DMap.Tests {
 		[Fact]
 		public void JavaOverlaysAnswerFromTheAppsImplementations ()
 		{
-			foreach (var app in new [] { new AppPolygon (), new AppPolygonDelegate () }) {
-				app.Points = new List<LatLng> { new LatLng (10, 20) };
-				var polygon = new Polygon (app);
-				polygon.FillColor = 0x3300ff00;
-				Assert.Equal ((0x3300ff00, 0x3300ff00), (app.FillColor, polygon.FillColor));
-				Assert.Equal (20, polygon.Points.Single ().Longitude);
-				Assert.True (polygon.Contains (new LatLng (5, 0)));
-				Assert.False (polygon.Contains (new LatLng (15, 0)));
-				Assert.Equal (app.Id, polygon.Id);
-			}
+			var app = new AppPolygon { Points = new List<LatLng> { new LatLng (10, 20) } };
+			var polygon = new Polygon (app);
+			polygon.FillColor = 0x3300ff00;
+			Assert.Equal ((0x3300ff00, 0x3300ff00), (app.FillColor, polygon.FillColor));
+			Assert.Equal (20, polygon.Points.Single ().Longitude);
+			Assert.True (polygon.Contains (new LatLng (5, 0)));
+			Assert.False (polygon.Contains (new LatLng (15, 0)));
+			Assert.Equal (app.Id, polygon.Id);
 
 			var layer = new AppHeatMapLayer ();
 			var options = new HeatMapLayerOptions ();

@@ -32,7 +32,11 @@ namespace AMap3DMap.Tests {
 			public readonly List<(int, int, int)> Asked = new ();
 			public int TileHeight => 100;
 			public int TileWidth => 200;
-			public Tile GetTile (int p0, int p1, int p2) { Asked.Add ((p0, p1, p2)); return new Tile (TileWidth, TileHeight, new byte [0]); }
+			public Tile GetTile (int p0, int p1, int p2)
+			{
+				Asked.Add ((p0, p1, p2));
+				return new Tile (TileWidth, TileHeight, new byte [0]);
+			}
 		}
 
 		// An app's point overlay: Java calls its properties, which keep what Java gives them.

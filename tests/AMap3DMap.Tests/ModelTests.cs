@@ -42,6 +42,7 @@ namespace AMap3DMap.Tests {
 			// The gap is 2 pixels: about 0.35 degrees at the map's zoom of 3.
 			Assert.NotNull (layer.GetHeatMapItem (new LatLng (30.2, 120.2)));
 			Assert.Null (layer.GetHeatMapItem (new LatLng (30.5, 120)));
+			Assert.Null (new AppMapFragment ().CoreMap.AddHeatMapLayer (new HeatMapLayerOptions ()).GetHeatMapItem (new LatLng (30, 120)));
 		}
 
 		// J11
@@ -53,6 +54,9 @@ namespace AMap3DMap.Tests {
 			Assert.Equal ((39.9, 30f), (model.Position.Latitude, model.Angle));
 			model.RotateAngle = 90;
 			Assert.Equal (90f, model.Angle);
+
+			var vertices = new GL3DModelOptions ().VertexData (new [] { 1f, 2f, 3f }.Select (v => new Java.Lang.Float (v)).ToList (), new [] { new Java.Lang.Float (0.5f) });
+			Assert.Equal ((3, 1, 2f), (vertices.Vertext.Count, vertices.Textrue.Count, vertices.Vertext [1].FloatValue ()));
 		}
 
 		// J12

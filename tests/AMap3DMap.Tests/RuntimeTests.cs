@@ -19,7 +19,11 @@ namespace AMap3DMap.Tests {
 			public override void AddItem (Java.Lang.Object p0) => MItemList.Add (p0);
 			protected override void IniGLOverlay () => MGLOverlay = new GLCrossVector (1, null);
 			public override void ResumeMarker (Bitmap p0) { }
-			public override bool Clear () { Clears++; return base.Clear (); }
+			public override bool Clear ()
+			{
+				Clears++;
+				return base.Clear ();
+			}
 		}
 
 		class Tilt : AbstractGestureMapMessage {

@@ -24,21 +24,6 @@ namespace Com.Amap.Api.Maps.Offlinemap {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public unsafe string City {
-			[Register ("getCity", "()Ljava/lang/String;", "")]
-			get {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getCity.()Ljava/lang/String;", this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-		public unsafe int State {
-			[Register ("getState", "()I", "")]
-			get {
-				return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getState.()I", this, null);
-			}
-		}
-
 		internal OfflineMapCity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -61,6 +46,21 @@ namespace Com.Amap.Api.Maps.Offlinemap {
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_city);
+			}
+		}
+
+		public unsafe string City {
+			[Register ("getCity", "()Ljava/lang/String;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getCity.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe int State {
+			[Register ("getState", "()I", "")]
+			get {
+				return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getState.()I", this, null);
 			}
 		}
 	}

@@ -53,7 +53,5 @@ namespace Com.Renlera.Base.Amap.Mapcore {
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
-
-
 	}
 }

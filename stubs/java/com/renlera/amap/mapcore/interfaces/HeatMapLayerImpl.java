@@ -19,8 +19,10 @@ public class HeatMapLayerImpl implements IHeatMapLayer {
         setOptions(options);
     }
 
-    // An item where p0 lies within the gap (screen pixels at the camera's zoom) of a data point.
+    // An item where p0 lies within the gap (screen pixels at the camera's zoom) of a data point; none without data.
     public HeatMapItem getHeatMapItem(LatLng p0) {
+        if (options.getData() == null)
+            return null;
         double pixels = ProjectionImpl.scale(map.camera.zoom);
         for (Object o : options.getData()) {
             LatLng point = ((WeightedLatLng) o).latLng;
