@@ -285,19 +285,25 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
             // Creates a JNI local reference to a new Java array holding the same bytes. The Java
             // side works on this copy, not on p1 itself.
             IntPtr native_p1 = JNIEnv.NewArray(p1);
-            JValue* __args = stackalloc JValue[2];
-            __args[0] = new JValue(p0);
-            __args[1] = new JValue(native_p1);
-            JNIEnv.CallVoidMethod(((global::Java.Lang.Object)this).Handle, id_onIndoorBuildingActivity_IarrayB, __args);
-            // The copy-back and release run only for a non-null p1. The array's length does not
-            // change, so the copy-back fits p1 exactly.
-            if (p1 != null)
+            try
             {
-                JNIEnv.CopyArray(native_p1, p1);
-                // Deleting the local reference right after the copy frees its JNI slot at once,
-                // instead of leaving it until the surrounding native frame ends. This matters when
-                // the method is called many times from one native frame.
-                JNIEnv.DeleteLocalRef(native_p1);
+                JValue* __args = stackalloc JValue[2];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(native_p1);
+                JNIEnv.CallVoidMethod(((global::Java.Lang.Object)this).Handle, id_onIndoorBuildingActivity_IarrayB, __args);
+            }
+            finally
+            {
+                // The copy-back and release run only for a non-null p1. The array's length does not
+                // change, so the copy-back fits p1 exactly.
+                if (p1 != null)
+                {
+                    JNIEnv.CopyArray(native_p1, p1);
+                    // Deleting the local reference right after the copy frees its JNI slot at once,
+                    // instead of leaving it until the surrounding native frame ends. This matters when
+                    // the method is called many times from one native frame.
+                    JNIEnv.DeleteLocalRef(native_p1);
+                }
             }
         }
 
