@@ -57,7 +57,7 @@ namespace Com.Renlera.Base.AE.Gmap.Glanimation
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlera.base.ae.gmap.glanimation']/class[@name='AdglAnimationContantValues']/field[@name='ADGLANIMATOIN_FOUR_INT']"
 		[Register ("ADGLANIMATOIN_FOUR_INT")]
-		public const int AdglanimatoinFourInt = 2;
+		public const int AdglanimatoinFourInt = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlera.base.ae.gmap.glanimation']/class[@name='AdglAnimationContantValues']/field[@name='ADGLANIMATOIN_OFFSET']"
 		[Register ("ADGLANIMATOIN_OFFSET")]
