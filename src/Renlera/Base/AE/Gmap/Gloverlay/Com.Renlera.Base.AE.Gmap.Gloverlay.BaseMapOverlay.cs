@@ -317,7 +317,7 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (value);
-					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 				}
 			}
