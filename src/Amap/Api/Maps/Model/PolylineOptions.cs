@@ -67,11 +67,11 @@ namespace Com.Amap.Api.Maps.Model
         [Register("add", "([Lcom/amap/api/maps/model/LatLng;)Lcom/amap/api/maps/model/PolylineOptions;", "")]
         public unsafe PolylineOptions Add(params LatLng[] p0)
         {
-            var jnienv0 = Android.Runtime.JNIEnv.NewArray(p0);
+            var native_p0 = Android.Runtime.JNIEnv.NewArray(p0);
             try
             {
                 var __args = stackalloc Java.Interop.JniArgumentValue[1];
-                __args[0] = new Java.Interop.JniArgumentValue(jnienv0);
+                __args[0] = new Java.Interop.JniArgumentValue(native_p0);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("add.([Lcom/amap/api/maps/model/LatLng;)Lcom/amap/api/maps/model/PolylineOptions;", this, __args);
                 return GetObject<PolylineOptions>(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
@@ -79,8 +79,8 @@ namespace Com.Amap.Api.Maps.Model
             {
                 if (p0 != null)
                 {
-                    Android.Runtime.JNIEnv.CopyArray(jnienv0, p0);
-                    Android.Runtime.JNIEnv.DeleteLocalRef(jnienv0);
+                    Android.Runtime.JNIEnv.CopyArray(native_p0, p0);
+                    Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -116,17 +116,17 @@ namespace Com.Amap.Api.Maps.Model
         [Register("colorValues", "(Ljava/util/List;)Lcom/amap/api/maps/model/PolylineOptions;", "")]
         public unsafe PolylineOptions InvokeColorValues(System.Collections.Generic.IList<Java.Lang.Integer> p0)
         {
-            var jnienv0 = Android.Runtime.JavaList<Java.Lang.Integer>.ToLocalJniHandle(p0);
+            var native_p0 = Android.Runtime.JavaList<Java.Lang.Integer>.ToLocalJniHandle(p0);
             try
             {
                 var __args = stackalloc Java.Interop.JniArgumentValue[1];
-                __args[0] = new Java.Interop.JniArgumentValue(jnienv0);
+                __args[0] = new Java.Interop.JniArgumentValue(native_p0);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("colorValues.(Ljava/util/List;)Lcom/amap/api/maps/model/PolylineOptions;", this, __args);
                 return GetObject<PolylineOptions>(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                Android.Runtime.JNIEnv.DeleteLocalRef(jnienv0);
+                Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
                 GC.KeepAlive(p0);
             }
         }
@@ -258,16 +258,16 @@ namespace Com.Amap.Api.Maps.Model
             [Register("setPoints", "(Ljava/util/List;)V", "")]
             set
             {
-                var jnienv0 = global::Android.Runtime.JavaList<global::Com.Amap.Api.Maps.Model.LatLng>.ToLocalJniHandle(value);
+                var native_value = global::Android.Runtime.JavaList<global::Com.Amap.Api.Maps.Model.LatLng>.ToLocalJniHandle(value);
                 try
                 {
                     Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
-                    __args[0] = new Java.Interop.JniArgumentValue(jnienv0);
+                    __args[0] = new Java.Interop.JniArgumentValue(native_value);
                     _members.InstanceMethods.InvokeNonvirtualVoidMethod("setPoints.(Ljava/util/List;)V", this, __args);
                 }
                 finally
                 {
-                    global::Android.Runtime.JNIEnv.DeleteLocalRef(jnienv0);
+                    global::Android.Runtime.JNIEnv.DeleteLocalRef(native_value);
                     GC.KeepAlive(value);
                 }
             }
@@ -318,17 +318,17 @@ namespace Com.Amap.Api.Maps.Model
         [Register("setCustomTextureIndex", "(Ljava/util/List;)Lcom/amap/api/maps/model/PolylineOptions;", "")]
         public unsafe PolylineOptions SetCustomTextureIndex(System.Collections.Generic.IList<Java.Lang.Integer> p0)
         {
-            var jnienv0 = Android.Runtime.JavaList<Java.Lang.Integer>.ToLocalJniHandle(p0);
+            var native_p0 = Android.Runtime.JavaList<Java.Lang.Integer>.ToLocalJniHandle(p0);
             try
             {
                 var __args = stackalloc Java.Interop.JniArgumentValue[1];
-                __args[0] = new Java.Interop.JniArgumentValue(jnienv0);
+                __args[0] = new Java.Interop.JniArgumentValue(native_p0);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("setCustomTextureIndex.(Ljava/util/List;)Lcom/amap/api/maps/model/PolylineOptions;", this, __args);
                 return GetObject<PolylineOptions>(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                Android.Runtime.JNIEnv.DeleteLocalRef(jnienv0);
+                Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
                 GC.KeepAlive(p0);
             }
         }
@@ -336,17 +336,17 @@ namespace Com.Amap.Api.Maps.Model
         [Register("setCustomTextureList", "(Ljava/util/List;)Lcom/amap/api/maps/model/PolylineOptions;", "")]
         public unsafe PolylineOptions SetCustomTextureList(System.Collections.Generic.IList<BitmapDescriptor> p0)
         {
-            var jnienv0 = Android.Runtime.JavaList<BitmapDescriptor>.ToLocalJniHandle(p0);
+            var native_p0 = Android.Runtime.JavaList<BitmapDescriptor>.ToLocalJniHandle(p0);
             try
             {
                 var __args = stackalloc Java.Interop.JniArgumentValue[1];
-                __args[0] = new Java.Interop.JniArgumentValue(jnienv0);
+                __args[0] = new Java.Interop.JniArgumentValue(native_p0);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("setCustomTextureList.(Ljava/util/List;)Lcom/amap/api/maps/model/PolylineOptions;", this, __args);
                 return GetObject<PolylineOptions>(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                Android.Runtime.JNIEnv.DeleteLocalRef(jnienv0);
+                Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
                 GC.KeepAlive(p0);
             }
         }
